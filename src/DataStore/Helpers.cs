@@ -23,6 +23,24 @@ namespace DataStore
         public const string ProductCode = "1001";
         public const string AppTitle = "Duplicate File Finder";
         public const string BuildDate = "20130601";
+        public const string sSplChr = "*";
+
+        public enum ModeKind
+        {
+            Duplicates,
+            Folders,
+            Files,
+            Drives
+        }
+
+        public enum MessageIcon
+        {
+            Ok = frmMsg.MsgBtns.OKOnly,
+            Information = frmMsg.MsgBtns.OKOnly,
+            Question = frmMsg.MsgBtns.YESNO,
+            Yes = frmMsg.MsgBtns.YESNO,
+            msgError = frmMsg.MsgBtns.OKOnly
+        }
 
         public static string ComputeFileHash(string path)
         {

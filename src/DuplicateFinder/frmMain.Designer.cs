@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-namespace DuplicateFinder
+namespace LORDALIA
 {
     public partial class frmMain : Form
     {
@@ -94,7 +94,7 @@ namespace DuplicateFinder
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler value2 = lnkCheckUpdate_Click;
+                EventHandler value2 = OnCheckForUpdatesClick;
                 if (CheckUpdateLink != null)
                 {
                     CheckUpdateLink.Click -= value2;

@@ -236,7 +236,7 @@ public partial class Form1 : Form
         stopwatch.Restart();
         vScans = new FolderScan.FolderScanner();
         var scanner = vScans;
-        scanner.SetPaths(lstpaths.GetPaths);
+        scanner.SetSearchPaths(lstpaths.GetPaths);
         scanner.SetAutoStart(lstpaths.SubFolders);
         scanner.StartScan();
         scanner = null;

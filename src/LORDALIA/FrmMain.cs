@@ -195,7 +195,7 @@ namespace LORDALIA
                     Helpers.FoundFolders.TrimExcess();
                     Helpers.LogTable.Rows.Clear();
                     StatusLabel2.Text = "";
-                    ResPHTDHNU = false;
+                    ResultFlag = false;
                     ProcessedCount = 0;
                     TotalBytes = 0L;
                     CurrentStatus = "";

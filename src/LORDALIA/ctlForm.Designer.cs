@@ -70,6 +70,14 @@ namespace LORDALIA
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode()]
+        public ctlForm()
+        {
+            Load += ctlForm_Load;
+            AddToEncList(this);
+            InitializeComponent();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
         private static void AddToEncList(object value)
         {
             int writeIndex;

@@ -9,6 +9,7 @@ using DataStore;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
+using Licensing;
 namespace LORDALIA
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

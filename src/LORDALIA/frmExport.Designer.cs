@@ -654,7 +654,7 @@ public class frmExport : Form
         {
             streamWriter.WriteLine("<html>");
             streamWriter.WriteLine("<body bgcolor=\"#FFFFFF\" link=\"#0000FF\" vlink=\"#800080\" alink=\"#FF0000\">");
-            DataGridView dataGridView = Host.AppHost.DialogFactory.GetMainForm().CtlGridView1.DataGridView1;
+            DataGridView dataGridView = Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.DataGridView1;
             int num = 0;
             int num2 = dataGridView.Rows.Count - 1;
             for (int i = num; i <= num2; i++)
@@ -775,7 +775,7 @@ public class frmExport : Form
             streamWriter.WriteLine("<tr align=\"center\" bgcolor=\"#C4D9E7\"><b> ");
             streamWriter.WriteLine("");
             streamWriter.WriteLine("");
-            DataGridView dataGridView = Host.AppHost.DialogFactory.GetMainForm().CtlGridView1.DataGridView1;
+            DataGridView dataGridView = Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.DataGridView1;
             int num3 = 1;
             int num4 = dataGridView.ColumnCount - 1;
             int i = num3;
@@ -896,7 +896,7 @@ public class frmExport : Form
         try
         {
             string text = "";
-            DataGridView dataGridView = Host.AppHost.DialogFactory.GetMainForm().CtlGridView1.DataGridView1;
+            DataGridView dataGridView = Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.DataGridView1;
             int num = 1;
             int num2 = dataGridView.ColumnCount - 1;
             int i = num;

@@ -139,7 +139,7 @@ namespace LORDALIA
 			this.CtlForm1.BottomPanel.Size = size;
 			this.CtlForm1.BottomPanel.TabIndex = 67;
 			this.CtlForm1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.CtlForm1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(24764), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.CtlForm1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(24764), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.CtlForm1.ForeColor = System.Drawing.Color.FromArgb((0x40), (0x40), (0x40));
 			this.CtlForm1.Location = new System.Drawing.Point((0x0), (0x0));
 			padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -233,7 +233,7 @@ namespace LORDALIA
 			//Engines1
 			this.Engines1.AutoSize = true;
 			this.Engines1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.Engines1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(25284), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.Engines1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(25284), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.Engines1.ForeColor = System.Drawing.Color.FromArgb((0x40), (0x40), (0x40));
 			this.Engines1.Location = new System.Drawing.Point(22, 21);
 			this.Engines1.MinimumSize = new System.Drawing.Size(260, (0x0 * 0x2) / 0x3);
@@ -466,7 +466,7 @@ namespace LORDALIA
 			this.tabFilters.Text = "Refine";
 			//lnkPro1
 			this.lnkPro1.AutoSize = true;
-			this.lnkPro1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(26130), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.lnkPro1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(26130), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.lnkPro1.Image = global::LORDALIA.My.Resources.Resources.pro;
 			this.lnkPro1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lnkPro1.Location = new System.Drawing.Point(328, 12);
@@ -492,7 +492,7 @@ namespace LORDALIA
 			this.FirstTipLabel.Name = "lblTip1";
 			this.FirstTipLabel.Size = new System.Drawing.Size(213, 120);
 			this.FirstTipLabel.TabIndex = 133;
-			this.FirstTipLabel.Text = resources.GetString(global::ResourceLookup.StringTable.ahLDdY02Q(26344));
+			this.FirstTipLabel.Text = resources.GetString(global::ResourceLookup.StringTable.GetString(26344));
 			//chkSizeRange
 			this.chkSizeRange.AutoSize = true;
 			this.chkSizeRange.BackColor = System.Drawing.Color.Transparent;
@@ -514,7 +514,7 @@ namespace LORDALIA
 			//Label3
 			this.Label3.AutoSize = true;
 			this.Label3.BackColor = System.Drawing.Color.Transparent;
-			this.Label3.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(26514), 14.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.Label3.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(26514), 14.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.Label3.ForeColor = System.Drawing.Color.SteelBlue;
 			this.Label3.Location = new System.Drawing.Point(355, 99);
 			this.Label3.Name = "Label3";
@@ -535,7 +535,7 @@ namespace LORDALIA
 			//Label5
 			this.Label5.AutoSize = true;
 			this.Label5.BackColor = System.Drawing.Color.Transparent;
-			this.Label5.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(26660), 14.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.Label5.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(26660), 14.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.Label5.ForeColor = System.Drawing.Color.SteelBlue;
 			this.Label5.Location = new System.Drawing.Point(136, 99);
 			this.Label5.Name = "Label5";
@@ -554,9 +554,9 @@ namespace LORDALIA
 			this.chkSysFiles.UseVisualStyleBackColor = false;
 			//txtSizeOption
 			this.txtSizeOption.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.txtSizeOption.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(26834), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.txtSizeOption.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(26834), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.txtSizeOption.FormattingEnabled = true;
-			items = new object[] { global::ResourceLookup.StringTable.ahLDdY02Q(26850), global::ResourceLookup.StringTable.ahLDdY02Q(26858), global::ResourceLookup.StringTable.ahLDdY02Q(26866) };
+			items = new object[] { global::ResourceLookup.StringTable.GetString(26850), global::ResourceLookup.StringTable.GetString(26858), global::ResourceLookup.StringTable.GetString(26866) };
 			this.txtSizeOption.Items.AddRange(items);
 			this.txtSizeOption.Location = new System.Drawing.Point(423, 103);
 			this.txtSizeOption.Name = "txtSizeOption";
@@ -572,15 +572,15 @@ namespace LORDALIA
 			this.chkHidden.UseVisualStyleBackColor = false;
 			//txtDate1
 			this.txtDate1.CustomFormat = "yyyy-MM-dd";
-			this.txtDate1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(27020), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.txtDate1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(27020), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.txtDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.txtDate1.Location = new System.Drawing.Point((0x11 * 0x1) / 0x1, (0x67 * 0x1) / 0x1);
 			this.txtDate1.Name = "txtDate1";
 			this.txtDate1.Size = new System.Drawing.Size((0x6e * 0x1) / 0x1, (781 - 760));
 			this.txtDate1.TabIndex = 9;
 			//txtFileMask
-			this.txtFileMask.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(27056), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
-			items = new object[] { global::ResourceLookup.StringTable.ahLDdY02Q(27072), global::ResourceLookup.StringTable.ahLDdY02Q(27104), global::ResourceLookup.StringTable.ahLDdY02Q(27230), global::ResourceLookup.StringTable.ahLDdY02Q(27550), global::ResourceLookup.StringTable.ahLDdY02Q(27758), global::ResourceLookup.StringTable.ahLDdY02Q(27908), global::ResourceLookup.StringTable.ahLDdY02Q(27996), global::ResourceLookup.StringTable.ahLDdY02Q(28190), global::ResourceLookup.StringTable.ahLDdY02Q(28436), global::ResourceLookup.StringTable.ahLDdY02Q(28564), global::ResourceLookup.StringTable.ahLDdY02Q(28746) };
+			this.txtFileMask.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(27056), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			items = new object[] { global::ResourceLookup.StringTable.GetString(27072), global::ResourceLookup.StringTable.GetString(27104), global::ResourceLookup.StringTable.GetString(27230), global::ResourceLookup.StringTable.GetString(27550), global::ResourceLookup.StringTable.GetString(27758), global::ResourceLookup.StringTable.GetString(27908), global::ResourceLookup.StringTable.GetString(27996), global::ResourceLookup.StringTable.GetString(28190), global::ResourceLookup.StringTable.GetString(28436), global::ResourceLookup.StringTable.GetString(28564), global::ResourceLookup.StringTable.GetString(28746) };
 			this.txtFileMask.Items.AddRange(items);
 			this.txtFileMask.Location = new System.Drawing.Point((0x11 * 0x1) / 0x1, (0x22 * 0x1) / 0x1);
 			this.txtFileMask.Name = "txtFileMask";
@@ -589,7 +589,7 @@ namespace LORDALIA
 			this.txtFileMask.Text = "*.*";
 			//txtDate2
 			this.txtDate2.CustomFormat = "yyyy-MM-dd";
-			this.txtDate2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(28880), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.txtDate2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(28880), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.txtDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.txtDate2.Location = new System.Drawing.Point(162, (0x67 * 0x1) / 0x1);
 			this.txtDate2.Name = "txtDate2";
@@ -597,7 +597,7 @@ namespace LORDALIA
 			this.txtDate2.TabIndex = 10;
 			//txtSize2
 			this.txtSize2.BackColor = System.Drawing.Color.White;
-			this.txtSize2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(28916), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.txtSize2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(28916), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.txtSize2.Location = new System.Drawing.Point(379, 103);
 			this.txtSize2.Multiline = true;
 			this.txtSize2.Name = "txtSize2";
@@ -617,7 +617,7 @@ namespace LORDALIA
 			this.FirstLabel2.UseCompatibleTextRendering = true;
 			//txtSize1
 			this.txtSize1.BackColor = System.Drawing.Color.White;
-			this.txtSize1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(28986), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.txtSize1.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(28986), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.txtSize1.Location = new System.Drawing.Point((0x135 * 0x1) / 0x1, (0x67 * 0x1) / 0x1);
 			this.txtSize1.Multiline = true;
 			this.txtSize1.Name = "txtSize1";
@@ -641,7 +641,7 @@ namespace LORDALIA
 			this.tabExclusions.Text = "Exclusions";
 			//lnkPro2
 			this.lnkPro2.AutoSize = true;
-			this.lnkPro2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(29076), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.lnkPro2.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(29076), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.lnkPro2.Image = global::LORDALIA.My.Resources.Resources.pro;
 			this.lnkPro2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lnkPro2.Location = new System.Drawing.Point(328, 12);
@@ -662,7 +662,7 @@ namespace LORDALIA
 			//ExclusionList
 			this.ExclusionList.AllowDrop = true;
 			this.ExclusionList.BackColor = System.Drawing.Color.White;
-			this.ExclusionList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(29272), (9 * 0x1) / 0x1, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.ExclusionList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(29272), (9 * 0x1) / 0x1, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.ExclusionList.Location = new System.Drawing.Point(10, 59);
 			this.ExclusionList.Margin = new System.Windows.Forms.Padding((0x0 * 0x1) / 0x1);
 			this.ExclusionList.Name = "ExclusionList";
@@ -688,7 +688,7 @@ namespace LORDALIA
 			this.SecondLabel.TabIndex = 101;
 			this.SecondLabel.Text = "Folder / Exclusion List";
 			//txtExFileMask
-			items = new object[] { global::ResourceLookup.StringTable.ahLDdY02Q(29562) };
+			items = new object[] { global::ResourceLookup.StringTable.GetString(29562) };
 			this.txtExFileMask.Items.AddRange(items);
 			this.txtExFileMask.Location = new System.Drawing.Point((0xd * 0x1) / 0x1, (0x22 * 0x1) / 0x1);
 			this.txtExFileMask.Name = "txtExFileMask";
@@ -709,7 +709,7 @@ namespace LORDALIA
 			this.tabProtect.Text = "Protect";
 			//lnkPro3
 			this.lnkPro3.AutoSize = true;
-			this.lnkPro3.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(29662), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.lnkPro3.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(29662), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.lnkPro3.Image = global::LORDALIA.My.Resources.Resources.pro;
 			this.lnkPro3.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lnkPro3.Location = new System.Drawing.Point(181, 109);
@@ -730,7 +730,7 @@ namespace LORDALIA
 			//ProtectList
 			this.ProtectList.AllowDrop = true;
 			this.ProtectList.BackColor = System.Drawing.Color.White;
-			this.ProtectList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(29888), 9f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.ProtectList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(29888), 9f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.ProtectList.Location = new System.Drawing.Point(10, 49);
 			this.ProtectList.Margin = new System.Windows.Forms.Padding((0x0 * 0x1) / 0x1);
 			this.ProtectList.Name = "ProtectList";
@@ -865,7 +865,7 @@ namespace LORDALIA
 			//PathList
 			this.PathList.AllowDrop = true;
 			this.PathList.BackColor = System.Drawing.Color.White;
-			this.PathList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(30980), 9f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.PathList.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(30980), 9f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.PathList.Location = new System.Drawing.Point((0xc * 0x1) / 0x1, (0x29 * 0x1) / 0x1);
 			this.PathList.Margin = new System.Windows.Forms.Padding((0x0 * 0x1) / 0x1);
 			this.PathList.Name = "PathList";
@@ -966,10 +966,10 @@ namespace LORDALIA
 			size = new System.Drawing.Size(750, 540);
 			this.ClientSize = size;
 			this.Controls.Add((System.Windows.Forms.Control)(this.CtlForm1));
-			this.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.ahLDdY02Q(31388), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
+			this.Font = new System.Drawing.Font(global::ResourceLookup.StringTable.GetString(31388), 8.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (((byte)(0x0))));
 			this.ForeColor = System.Drawing.Color.FromArgb((0x40), (0x40), (0x40));
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-			this.Icon = ((System.Drawing.Icon)(resources.GetObject(global::ResourceLookup.StringTable.ahLDdY02Q(31404))));
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject(global::ResourceLookup.StringTable.GetString(31404))));
 			this.KeyPreview = true;
 			padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.Margin = padding;

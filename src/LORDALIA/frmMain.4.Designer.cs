@@ -3,6 +3,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data;
 using System.Windows.Forms;
+using Licensing;
 
 namespace LORDALIA
 {

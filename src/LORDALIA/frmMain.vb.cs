@@ -19,7 +19,7 @@ namespace LORDALIA
 		{
 			int y = 0;
 
-			if (ResourceLookup.StringTable.wn(504)) {
+			if (ResourceLookup.StringTable.Check(504)) {
 				foreach (FilesData Item in vScans.foundFiles) {
 					if (chkSameName2.Checked) {
 						Item.SortItem = Item.FileName.ToLower();
@@ -35,7 +35,7 @@ namespace LORDALIA
 
 					if (chkSameDt2.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.ahLDdY02Q(38866)).ToLower();
+							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(38866)).ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
@@ -60,7 +60,7 @@ namespace LORDALIA
                         // protected path plus a Like pattern suffix. The first match is enough, so
                         // the scan breaks there.
                         foreach (string pf in ProtectList.GetPaths) {
-                            if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.ahLDdY02Q(38900), CompareMethod.Binary)) {
+                            if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.GetString(38900), CompareMethod.Binary)) {
                                 Item.RowState = FilesData.eRowState.Protect;
                                 break;
                             }
@@ -79,8 +79,8 @@ namespace LORDALIA
                         x = checked(x + 1);
                         // The percentage is x out of resultCount. For example, 50 files of 200
                         // shows 25.
-                        CurrentStatus = ResourceLookup.StringTable.ahLDdY02Q(38906) + Conversions.ToString(x) + ResourceLookup.StringTable.ahLDdY02Q(38968) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.ahLDdY02Q(38974) + string.Format(ResourceLookup.StringTable.ahLDdY02Q(38982), x / (double)vScans.resultCount * 100);
-                        PreviousStatus = string.Format(ResourceLookup.StringTable.ahLDdY02Q(39004), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
+                        CurrentStatus = ResourceLookup.StringTable.GetString(38906) + Conversions.ToString(x) + ResourceLookup.StringTable.GetString(38968) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.GetString(38974) + string.Format(ResourceLookup.StringTable.GetString(38982), x / (double)vScans.resultCount * 100);
+                        PreviousStatus = string.Format(ResourceLookup.StringTable.GetString(39004), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
                     }
 				}
 
@@ -91,8 +91,8 @@ namespace LORDALIA
 		{
 			int x = 0;
 
-			if (ResourceLookup.StringTable.wn(508)) {
-				UserSettings.OpenFile(ResourceLookup.StringTable.ahLDdY02Q(39126));
+			if (ResourceLookup.StringTable.Check(508)) {
+				UserSettings.OpenFile(ResourceLookup.StringTable.GetString(39126));
 				IsInitialized = false;
 
 				foreach (FilesData Item in vScans.foundFiles) {
@@ -110,7 +110,7 @@ namespace LORDALIA
 
 					if (Engines1.chkSameDT1.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.ahLDdY02Q(39154)).ToLower();
+							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(39154)).ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
@@ -123,7 +123,7 @@ namespace LORDALIA
                 foreach (var r in result) {
                     // Once the stop flag is set, no further candidate groups are hashed. Groups
                     // already numbered stay in the results.
-                    if (ResPHTDHNU) break;
+                    if (ResultFlag) break;
 
                     foreach (FilesData Item in r.Group) {
                         // Only files that share a candidate key are hashed, so files with a unique
@@ -131,7 +131,7 @@ namespace LORDALIA
                         // so they can be compared with the cached entry.
                         Item.Hash = GetCachedHash(Item.FullPath, Conversions.ToString(Item.FileSize), Conversions.ToString(Item.DateTime));
                         q += 1;
-                        CurrentStatus = ResourceLookup.StringTable.ahLDdY02Q(39188) + Conversions.ToString(q) + ResourceLookup.StringTable.ahLDdY02Q(39250) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.ahLDdY02Q(39256) + string.Format(ResourceLookup.StringTable.ahLDdY02Q(39264), q / (double)vScans.resultCount * 100);
+                        CurrentStatus = ResourceLookup.StringTable.GetString(39188) + Conversions.ToString(q) + ResourceLookup.StringTable.GetString(39250) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.GetString(39256) + string.Format(ResourceLookup.StringTable.GetString(39264), q / (double)vScans.resultCount * 100);
                     }
                     // Each size group is split again by hash, and only hashes shared by two or
                     // more files count. The numbering in x carries on across all size groups.
@@ -143,7 +143,7 @@ namespace LORDALIA
                         foreach (FilesData Item in r2.Group) {
                             Item.Group = x;
                             foreach (string pf in ProtectList.GetPaths) {
-                                if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.ahLDdY02Q(39286), CompareMethod.Binary)) {
+                                if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.GetString(39286), CompareMethod.Binary)) {
                                     Item.RowState = FilesData.eRowState.Protect;
                                     break;
                                 }
@@ -155,7 +155,7 @@ namespace LORDALIA
                                 ProcessedCount += 1;
                                 TotalBytes += Item.FileSize;
                             }
-                            PreviousStatus = string.Format(ResourceLookup.StringTable.ahLDdY02Q(39292), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
+                            PreviousStatus = string.Format(ResourceLookup.StringTable.GetString(39292), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
                         }
                     }
 				}
@@ -170,15 +170,15 @@ namespace LORDALIA
 		private string GetCachedHash(string d, string e, string t)
 		{
 			string y = null;
-			if (ResourceLookup.StringTable.wn(512)) {
-				UserSettings.SetSetting(d, y + ResourceLookup.StringTable.ahLDdY02Q(39432) + e + ResourceLookup.StringTable.ahLDdY02Q(39438) + t);
+			if (ResourceLookup.StringTable.Check(512)) {
+				UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39438) + t);
 				IsInitialized = true;
 			} else {
 
 				bool bData;
                 // The cache is bypassed when the option is off, or when the stored entry equals
                 // the comparison value, which means there is nothing cached for this path.
-                if (!Engines1.chkCache1.Checked || Operators.CompareString(UserSettings.GetSetting(d, ResourceLookup.StringTable.ahLDdY02Q(39414)), ResourceLookup.StringTable.ahLDdY02Q(39420), false) == 0) {
+                if (!Engines1.chkCache1.Checked || Operators.CompareString(UserSettings.GetSetting(d, ResourceLookup.StringTable.GetString(39414)), ResourceLookup.StringTable.GetString(39420), false) == 0) {
 					bData = false;
 				} else {
 					bData = true;
@@ -186,12 +186,12 @@ namespace LORDALIA
 				if (bData) {
 					// A cached entry holds the hash, the size and the date joined by a separator.
 					// Reading it expects at least three parts.
-					string[] arr = Strings.Split(UserSettings.GetSetting(d, ""), ResourceLookup.StringTable.ahLDdY02Q(39426));
+					string[] arr = Strings.Split(UserSettings.GetSetting(d, ""), ResourceLookup.StringTable.GetString(39426));
 					// A different size or date means the file may have changed. The hash is
 					// recomputed and the entry overwritten.
 					if (Operators.CompareString(e, arr[1], false) != 0 | Operators.CompareString(t, arr[2], false) != 0) {
 						y = DataStore.Helpers.ComputeFileHash(d);
-						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.ahLDdY02Q(39432) + e + ResourceLookup.StringTable.ahLDdY02Q(39438) + t);
+						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39438) + t);
 						IsInitialized = true;
 					} else {
 						// The size and date still match, so the stored hash is reused without
@@ -202,7 +202,7 @@ namespace LORDALIA
 					// No usable cache entry exists, so the file is hashed and a new entry is
 					// stored under its full path.
 					y = DataStore.Helpers.ComputeFileHash(d);
-					UserSettings.SetSetting(d, y + ResourceLookup.StringTable.ahLDdY02Q(39444) + e + ResourceLookup.StringTable.ahLDdY02Q(39450) + t);
+					UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39444) + e + ResourceLookup.StringTable.GetString(39450) + t);
 					IsInitialized = true;
 				}
 
@@ -215,7 +215,7 @@ namespace LORDALIA
 		{
 			int x = 0;
 
-			if (ResourceLookup.StringTable.wn(516)) {
+			if (ResourceLookup.StringTable.Check(516)) {
 				foreach (FilesData Item in vScans.foundFiles) {
 					Item.SortItem = Item.FileSize.ToString();
 					if (chkSameName1.Checked) {
@@ -228,7 +228,7 @@ namespace LORDALIA
 
 					if (chkSameDT1.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.ahLDdY02Q(39456)).ToLower();
+							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(39456)).ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
@@ -239,14 +239,14 @@ namespace LORDALIA
                 int q = 0;
 
                 foreach (var r in result) {
-                    if (ResPHTDHNU) break;
+                    if (ResultFlag) break;
 
                     foreach (FilesData Item in r.Group) {
                         // Unlike the cached variant, every candidate file is read in full on each
                         // run.
                         Item.Hash = ComputeFileHash(Item.FullPath);
                         q += 1;
-                        CurrentStatus = ResourceLookup.StringTable.ahLDdY02Q(39490) + Conversions.ToString(q) + ResourceLookup.StringTable.ahLDdY02Q(39552) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.ahLDdY02Q(39558) + string.Format(ResourceLookup.StringTable.ahLDdY02Q(39566), q / (double)vScans.resultCount * 100);
+                        CurrentStatus = ResourceLookup.StringTable.GetString(39490) + Conversions.ToString(q) + ResourceLookup.StringTable.GetString(39552) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.GetString(39558) + string.Format(ResourceLookup.StringTable.GetString(39566), q / (double)vScans.resultCount * 100);
                     }
                     var result2 = r.Group.GroupBy(x2 => x2.Hash, (location, item) => new {Group = item}).Where(y => y.Group.Count() > 1);
 
@@ -257,7 +257,7 @@ namespace LORDALIA
                         foreach (FilesData Item in r2.Group) {
                             Item.Group = x;
                             foreach (string pf in ProtectList.GetPaths) {
-                                if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.ahLDdY02Q(39588), CompareMethod.Binary)) {
+                                if (LikeOperator.LikeString(Item.Path.ToLower(), pf.ToLower() + ResourceLookup.StringTable.GetString(39588), CompareMethod.Binary)) {
                                     Item.RowState = FilesData.eRowState.Protect;
                                     break;
                                 }
@@ -269,7 +269,7 @@ namespace LORDALIA
                                 ProcessedCount += 1;
                                 TotalBytes += Item.FileSize;
                             }
-                            PreviousStatus = string.Format(ResourceLookup.StringTable.ahLDdY02Q(39594), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
+                            PreviousStatus = string.Format(ResourceLookup.StringTable.GetString(39594), vScans.resultCount, ProcessedCount, DataStore.Helpers.FormatFileSize(TotalBytes));
                         }
                     }
 				}
@@ -286,7 +286,7 @@ namespace LORDALIA
 				// is hashed, but it fails if another process holds it open for writing.
 				FileStream x = new FileStream(d, FileMode.Open, FileAccess.Read, FileShare.Read);
 				try {
-					byte[] keyBytes = new UnicodeEncoding().GetBytes(ResourceLookup.StringTable.ahLDdY02Q(39716));
+					byte[] keyBytes = new UnicodeEncoding().GetBytes(ResourceLookup.StringTable.GetString(39716));
 					// The same fixed key is used for every file, so equal contents always give
 					// equal hashes within and across runs.
 					HMACSHA1 y = new HMACSHA1(keyBytes, true);
@@ -298,9 +298,9 @@ namespace LORDALIA
 						x.Dispose();
 				}
 
-				e = e.Replace(ResourceLookup.StringTable.ahLDdY02Q(39740), "");
+				e = e.Replace(ResourceLookup.StringTable.GetString(39740), "");
 			} catch (Exception ex) {
-				DataStore.Helpers.AddLogEntry(ResourceLookup.StringTable.ahLDdY02Q(39746), ex.Message, d);
+				DataStore.Helpers.AddLogEntry(ResourceLookup.StringTable.GetString(39746), ex.Message, d);
 				e = "";
 			}
 

@@ -347,7 +347,7 @@ namespace LORDALIA
 
 			// The grid is refreshed before the summary so the new marks are visible while the
 			// message is shown.
-			Host.AppHost.DialogFactory.bj().CtlGridView1.RefreshMe();
+			Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.RefreshMe();
 			if (this.Opt3.Checked | Operators.CompareString(this.TabControl1.SelectedTab.Text, "Pliki ", false) == 0)
 			{
 				Helpers.ShowMessage("Znaleziono pliki:" + Conversions.ToString(m) + " pliki oz." + Helpers.FormatFileSize(sze), Helpers.MessageIcon.Information, "", false, criteria);

@@ -543,7 +543,7 @@ namespace LORDALIA
             lblPercent.Visible = false;
 
             // Runs on the UI thread, so the main grid can be refreshed directly.
-            Host.AppHost.DialogFactory.GetMainForm().CtlGridView1.RefreshMe();
+            Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.RefreshMe();
 
             // On cancel the dialog stays open with a Close button. Otherwise it closes on its own.
             if (cancelRequested)

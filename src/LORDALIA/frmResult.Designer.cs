@@ -3,7 +3,6 @@ using Host;
 using Licensing;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Registration;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -2168,7 +2167,7 @@ namespace LORDALIA
           case ".tiff":
           case ".ico":
             if (InvokeRequired)
-              BeginInvoke(new dAddPicture(AddPicture), new object[] { x.FullName, x.FileName });
+              BeginInvoke(new dAddPicture(AddPicture), new object[] { x.FullPath, x.FileName });
             break;
         }
       }
@@ -2365,6 +2364,24 @@ namespace LORDALIA
     private void mRename_Click(object sender, EventArgs e)
     {
       lnkRename_Click(null, null);
+    }
+
+    private void mOpenFile_Click(object sender, EventArgs e)
+    {
+      if (CtlGridView1.GetSelectedPath != "")
+        Process.Start(CtlGridView1.GetSelectedPath);
+    }
+
+    private void mOpenFolder_Click(object sender, EventArgs e)
+    {
+      string path = CtlGridView1.GetSelectedPath;
+      if (path != "")
+        Process.Start(path.Substring(0, path.LastIndexOf(@"\") + 1));
+    }
+
+    private void mFileProperties_Click(object sender, EventArgs e)
+    {
+      ShowPropertiesDialog(CtlGridView1.GetSelectedPath);
     }
 
     private void GridRowDoubleClick(DataGridViewCellMouseEventArgs e)
@@ -2614,7 +2631,7 @@ namespace LORDALIA
     {
       public int size;
       public int mask;
-      public int ownerHandle;
+      public IntPtr ownerHandle;
       [MarshalAs(UnmanagedType.LPWStr)]
       [Microsoft.VisualBasic.VBFixedString(255)]
       public string verb;
@@ -2628,13 +2645,13 @@ namespace LORDALIA
       [Microsoft.VisualBasic.VBFixedString(255)]
       public string directory;
       public int showCommand;
-      public int instanceHandle;
-      public int idList;
+      public IntPtr instanceHandle;
+      public IntPtr idList;
       public string className;
-      public int classKey;
+      public IntPtr classKey;
       public int hotKey;
-      public int iconHandle;
-      public int processHandle;
+      public IntPtr iconHandle;
+      public IntPtr processHandle;
       public ShellExecuteInfo()
       {
         verb = "";

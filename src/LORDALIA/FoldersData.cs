@@ -1,0 +1,21 @@
+using System;
+
+namespace LORDALIA
+{
+    /// <summary>
+    /// One folder of a duplicate-folders result.
+    /// </summary>
+    [Serializable]
+    public class FoldersData
+    {
+        public bool Mark { get; set; }
+
+        public string Name { get; set; }
+
+        public string Path { get; set; }
+
+        public long FileSize { get; set; }
+
+        public int Group { get; set; }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace LORDALIA.Tests
+{
+    /// <summary>
+    /// Runs test bodies on one long-lived STA thread, as the program runs on its window thread, and
+    /// answers the modal dialogs the program opens.
+    /// </summary>
+    internal static class Ui
+    {
+        private static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (var action in Queue.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        internal static void Run(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Queue.Add(() =>
+                {
+                    try
+                    {
+                        body();
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ExceptionDispatchInfo.Capture(ex);
+                    }
+                    finally
+                    {
+                        done.Set();
+                    }
+                });
+                done.Wait();
+            }
+            error?.Throw();
+        }
+
+        /// <summary>
+        /// Runs the action while every modal dialog it opens is closed with the answer; returns the
+        /// dialogs in the order they opened.
+        /// </summary>
+        internal static List<Form> Answering(DialogResult answer, Action action)
+        {
+            var seen = new List<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.Modal && !seen.Contains(form))
+                    {
+                        seen.Add(form);
+                        form.DialogResult = answer;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        /// <summary>Pumps the window messages until the condition holds or ten seconds pass.</summary>
+        internal static bool WaitFor(Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        /// <summary>A new empty folder, given as the program gives folders: with a trailing "\".</summary>
+        internal static string NewFolder()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "lordalia-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(path);
+            return path + @"\";
+        }
+    }
+}
