@@ -165,7 +165,7 @@ namespace DataStore
             }
             else
             {
-                result = text.Substring(0, text.LastIndexOf(ResourceLookup.StringTable.GetString(58056)));
+                result = text.Substring(0, text.LastIndexOf(ResourceLookup.StringTable.GetString(58050)));
             }
 
             return result;
@@ -330,8 +330,8 @@ namespace DataStore
             rijndael.Mode = CipherMode.CBC;
             rijndael.KeySize = 256;
             rijndael.BlockSize = 256;
-            byte[] key = Encoding.ASCII.GetBytes(ResourceLookup.StringTable.GetString(58258));
-            byte[] iv = Encoding.ASCII.GetBytes(ResourceLookup.StringTable.GetString(58326));
+            byte[] key = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0123456789ABCDEF");
+            byte[] iv = Encoding.ASCII.GetBytes("IV_PLACEHOLDER__0123456789ABCDEF");
             ICryptoTransform encryptor = rijndael.CreateEncryptor(key, iv);
 
             var ms = new MemoryStream();
@@ -359,8 +359,8 @@ namespace DataStore
             rijndael.Mode = CipherMode.CBC;
             rijndael.KeySize = 256;
             rijndael.BlockSize = 256;
-            byte[] key = Encoding.ASCII.GetBytes(ResourceLookup.StringTable.GetString(58394));
-            byte[] iv = Encoding.ASCII.GetBytes(ResourceLookup.StringTable.GetString(58462));
+            byte[] key = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0123456789ABCDEF");
+            byte[] iv = Encoding.ASCII.GetBytes("IV_PLACEHOLDER__0123456789ABCDEF");
 
             ICryptoTransform decryptor = rijndael.CreateDecryptor(key, iv);
 

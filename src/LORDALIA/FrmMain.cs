@@ -138,9 +138,7 @@ namespace LORDALIA
                         {
                             TabControl1.TabPages.Add(ActiveTab);
                         }
-                        // Selects by tab name; the active tab must carry this name or the
-                        // selection does nothing.
-                        TabControl1.SelectTab(ResourceLookup.StringTable.GetString(35114));
+                        TabControl1.SelectTab(ActiveTab);
                     }
                     else if (TabControl1.TabPages.Contains(ActiveTab))
                     {
@@ -232,19 +230,19 @@ namespace LORDALIA
                             // first unit, two for the second, three for the third. Example: "2"
                             // with the second unit gives 2 * 1024 * 1024 = 2097152. An unknown
                             // unit sets no size bounds.
-                            if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(35596), TextCompare: false) == 0)
+                            if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(26850), TextCompare: false) == 0)
                             {
                                 // Conversion.Val returns 0 for non-numeric text, so a bad entry
                                 // becomes a bound of 0 instead of throwing.
                                 scanner.SetBytesScanned(Convert.ToInt64(Math.Round(Conversion.Val(txtSize1.Text) * 1024.0)));
                                 scanner.SetItemCount(Convert.ToInt64(Math.Round(Conversion.Val(txtSize2.Text) * 1024.0)));
                             }
-                            else if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(35604), TextCompare: false) == 0)
+                            else if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(26858), TextCompare: false) == 0)
                             {
                                 scanner.SetBytesScanned(Convert.ToInt64(Math.Round(Conversion.Val(Conversion.Val(txtSize1.Text) * 1024.0) * 1024.0)));
                                 scanner.SetItemCount(Convert.ToInt64(Math.Round(Conversion.Val(Conversion.Val(txtSize2.Text) * 1024.0) * 1024.0)));
                             }
-                            else if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(35612), TextCompare: false) == 0)
+                            else if (Operators.CompareString(txtSizeOption.Text, ResourceLookup.StringTable.GetString(26866), TextCompare: false) == 0)
                             {
                                 // In a checked context, very large values can overflow Int64 in
                                 // Convert.ToInt64 and throw.
@@ -259,11 +257,9 @@ namespace LORDALIA
                         scanner.SetAutoStart(PathList.SubFolders);
                         scanner.SetIgnoreText(txtExFileMask.Text);
                         scanner.SetSelectedFolders(ExclusionList.GetPaths);
-                        // Tag mode ignores the user's file mask and uses a fixed one from the
-                        // string table.
                         if (Engines1.TagOption.Checked)
                         {
-                            scanner.SetCommandLine(ResourceLookup.StringTable.GetString(35620));
+                            scanner.SetCommandLine(txtFileMask.Text);
                             // If no tag field is chosen, title, artist and album are enabled;
                             // chkIgnoreID3 alone counts as a choice and stops this default.
                             if (!Engines1.chkTitle.Checked && !Engines1.chkArtist.Checked && !Engines1.chkAlbum.Checked && !Engines1.chkIgnoreID3.Checked)

@@ -102,7 +102,7 @@ namespace LORDALIA
 				OpenFileDialog openFileDialog = new OpenFileDialog();
 				try
 				{
-					openFileDialog.Filter = ResourceLookup.StringTable.GetString(31632);
+					openFileDialog.Filter = "Result Files (*.dfr)|*.dfr";
 					bool flag2 = openFileDialog.ShowDialog() != DialogResult.Cancel;
 					if (flag2)
 					{
@@ -132,7 +132,7 @@ namespace LORDALIA
 						try
 						{
 							string text = DataStore.Helpers.DecryptText(DataStore.Helpers.FoundFiles[DataStore.Helpers.FoundFiles.Count - 1].FileName);
-							string[] array = Strings.Split(text, ResourceLookup.StringTable.GetString(31764), -1, CompareMethod.Binary);
+							string[] array = Strings.Split(text, "~", -1, CompareMethod.Binary);
 							DataStore.Helpers.FoundFiles.RemoveAt(DataStore.Helpers.FoundFiles.Count - 1);
 							Host.AppHost.DialogFactory.GetResultForm().CtlForm1.Title = array[0];
 							Host.AppHost.DialogFactory.GetResultForm().lblStatus.Text = array[1];
@@ -209,7 +209,7 @@ namespace LORDALIA
 
 		private void OnActivateClick(object sender, EventArgs e)
 		{
-			bool flag = Operators.CompareString(this.lnkActivate.Text, ResourceLookup.StringTable.GetString(32806), false) == 0;
+			bool flag = Operators.CompareString(this.lnkActivate.Text, ResourceLookup.StringTable.GetString(39830), false) == 0;
 			if (flag)
 			{
 				Host.AppHost.DialogFactory.GetEnterKeyForm().ShowDialog();

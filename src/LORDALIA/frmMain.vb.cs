@@ -35,7 +35,7 @@ namespace LORDALIA
 
 					if (chkSameDt2.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(38866)).ToLower();
+							Item.SortItem += Item.DateTime.ToString().ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
@@ -110,7 +110,7 @@ namespace LORDALIA
 
 					if (Engines1.chkSameDT1.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(39154)).ToLower();
+							Item.SortItem += Item.DateTime.ToString().ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
@@ -171,14 +171,14 @@ namespace LORDALIA
 		{
 			string y = null;
 			if (ResourceLookup.StringTable.Check(512)) {
-				UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39438) + t);
+				UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
 				IsInitialized = true;
 			} else {
 
 				bool bData;
                 // The cache is bypassed when the option is off, or when the stored entry equals
                 // the comparison value, which means there is nothing cached for this path.
-                if (!Engines1.chkCache1.Checked || Operators.CompareString(UserSettings.GetSetting(d, ResourceLookup.StringTable.GetString(39414)), ResourceLookup.StringTable.GetString(39420), false) == 0) {
+                if (!Engines1.chkCache1.Checked || Operators.CompareString(UserSettings.GetSetting(d, ResourceLookup.StringTable.GetString(39414)), ResourceLookup.StringTable.GetString(39414), false) == 0) {
 					bData = false;
 				} else {
 					bData = true;
@@ -186,12 +186,12 @@ namespace LORDALIA
 				if (bData) {
 					// A cached entry holds the hash, the size and the date joined by a separator.
 					// Reading it expects at least three parts.
-					string[] arr = Strings.Split(UserSettings.GetSetting(d, ""), ResourceLookup.StringTable.GetString(39426));
+					string[] arr = Strings.Split(UserSettings.GetSetting(d, ""), ResourceLookup.StringTable.GetString(39432));
 					// A different size or date means the file may have changed. The hash is
 					// recomputed and the entry overwritten.
 					if (Operators.CompareString(e, arr[1], false) != 0 | Operators.CompareString(t, arr[2], false) != 0) {
 						y = DataStore.Helpers.ComputeFileHash(d);
-						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39438) + t);
+						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
 						IsInitialized = true;
 					} else {
 						// The size and date still match, so the stored hash is reused without
@@ -202,7 +202,7 @@ namespace LORDALIA
 					// No usable cache entry exists, so the file is hashed and a new entry is
 					// stored under its full path.
 					y = DataStore.Helpers.ComputeFileHash(d);
-					UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39444) + e + ResourceLookup.StringTable.GetString(39450) + t);
+					UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
 					IsInitialized = true;
 				}
 
@@ -228,7 +228,7 @@ namespace LORDALIA
 
 					if (chkSameDT1.Checked) {
 						try {
-							Item.SortItem += Item.DateTime.ToString(ResourceLookup.StringTable.GetString(39456)).ToLower();
+							Item.SortItem += Item.DateTime.ToString().ToLower();
 						} catch (Exception e) {
 							Item.SortItem += Item.DateTime.ToString().ToLower();
 						}
