@@ -115,6 +115,7 @@ namespace LORDALIA
 				DataGridViewCellMouseEventHandler mouseUpHandler = DataGridView1_CellMouseUp;
 				EventHandler sortedHandler = DataGridView1_Sorted;
 				EventHandler dataSourceHandler = DataGridView1_DataSourceChanged;
+				DataGridViewBindingCompleteEventHandler bindingCompleteHandler = DataGridView1_DataBindingComplete;
 				DataGridViewCellPaintingEventHandler paintingHandler = DataGridView1_CellPainting;
 				if (_DataGridView1 != null)
 				{
@@ -124,6 +125,7 @@ namespace LORDALIA
 					_DataGridView1.CellMouseUp -= mouseUpHandler;
 					_DataGridView1.Sorted -= sortedHandler;
 					_DataGridView1.DataSourceChanged -= dataSourceHandler;
+					_DataGridView1.DataBindingComplete -= bindingCompleteHandler;
 					_DataGridView1.CellPainting -= paintingHandler;
 				}
 				_DataGridView1 = value;
@@ -135,6 +137,7 @@ namespace LORDALIA
 					_DataGridView1.CellMouseUp += mouseUpHandler;
 					_DataGridView1.Sorted += sortedHandler;
 					_DataGridView1.DataSourceChanged += dataSourceHandler;
+					_DataGridView1.DataBindingComplete += bindingCompleteHandler;
 					_DataGridView1.CellPainting += paintingHandler;
 				}
 			}
@@ -151,17 +154,16 @@ namespace LORDALIA
 			{
 				if (Helpers.CurrentMode == Helpers.ModeKind.Duplicates)
 				{
-					DataGridView1.Columns["HiddenFIELD1"].Visible = false;
-					DataGridView1.Columns["FullNameFIELD2"].Resizable = DataGridViewTriState.False;
-					DataGridView1.Columns["ModifyDateFIELD3"].Visible = false;
-					SetColumn("MarkFIELD0", "", 25);
-					SetColumn("FullNameFIELD2", "File", 250);
-					SetColumn("ExtentionFIELD4", "Ext", 50);
-					SetColumn("FileSizeFIELD5", "Size", 50);
-					SetColumn("LastWriteTimeFIELD6", "DateTime", 100);
-					SetColumn("MD5FIELD7", "MD5", 120);
-					SetColumn("CRC32FIELD8", "CRC32", 200);
-					SetColumn("AttributeFIELD9", "Attribut", 50);
+					DataGridView1.Columns["RowState"].Visible = false;
+					DataGridView1.Columns["FileName"].Resizable = DataGridViewTriState.False;
+					DataGridView1.Columns["SortItem"].Visible = false;
+					SetColumn("Mark", "", 25);
+					SetColumn("FileName", "File", 250);
+					SetColumn("Ext", "Ext", 50);
+					SetColumn("FileSize", "Size", 50);
+					SetColumn("DateTime", "DateTime", 100);
+					SetColumn("Hash", "MD5", 120);
+					SetColumn("RowState", "Attribut", 50);
 				}
 				else
 				{
@@ -202,6 +204,15 @@ namespace LORDALIA
 			}
 		}
 
+		/// <summary>
+		/// Mono generates the columns again when the grid's handle is created, after
+		/// DataSourceChanged has laid them out, so the layout is laid again once a binding completes.
+		/// </summary>
+		private void DataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+		{
+			DataGridView1_DataSourceChanged(sender, e);
+		}
+
 		private void SetColumn(string columnName, string headerText, int width)
 		{
 			DataGridViewColumnCollection columns = DataGridView1.Columns;
@@ -218,7 +229,7 @@ namespace LORDALIA
 		}
 
 		/// <summary>
-		/// Shades rows in alternating bands, switching colour whenever SearchFIELD4 differs from
+		/// Shades rows in alternating bands, switching colour whenever Group differs from
 		/// the previous row's value, so each group of matching rows shares one colour. The tracker
 		/// starts at 0, so leading rows with group 0 stay Lavender. The first different group flips
 		/// to White. For groups 0,0,3,3,5 the bands are Lavender, Lavender, White, White, Lavender.
@@ -236,9 +247,9 @@ namespace LORDALIA
 					// The comparison is late-bound, so the cell value can be any type that
 					// converts to a number. Because the whole pass depends on row order, it is
 					// repeated after every sort.
-					if (Operators.ConditionalCompareObjectNotEqual(currentGroup, row.Cells["SearchFIELD4"].Value, false))
+					if (Operators.ConditionalCompareObjectNotEqual(currentGroup, row.Cells["Group"].Value, false))
 					{
-						currentGroup = Conversions.ToInteger(row.Cells["SearchFIELD4"].Value);
+						currentGroup = Conversions.ToInteger(row.Cells["Group"].Value);
 						if ((rowColor == Color.White))
 						{
 							rowColor = Color.Lavender;
@@ -254,18 +265,18 @@ namespace LORDALIA
 		}
 		
 		/// <summary>
-		/// This handler reads AttributeFIELD9 and HiddenFIELD1 by name, so it expects those columns
-		/// in every bound source. A HiddenFIELD1 value of 2 gives a red, struck-out row.
+		/// This handler reads RowState by name, so it expects that column in every bound source. A
+		/// protected row (1) gets a shaded name; a deleted row (2) is red and struck out.
 		/// </summary>
 		private void DataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
 		{
 			DataGridViewRow DataGridViewRow1 = DataGridView1.Rows[e.RowIndex];
 
-			if (Operators.ConditionalCompareObjectEqual(DataGridViewRow1.Cells["AttributeFIELD9"].Value, 1, false))
+			if (Operators.ConditionalCompareObjectEqual(DataGridViewRow1.Cells["RowState"].Value, 1, false))
 			{
-				DataGridViewRow1.Cells["FullNameFIELD2"].Style.BackColor = Color.GhostWhite;
+				DataGridViewRow1.Cells["FileName"].Style.BackColor = Color.GhostWhite;
 			}
-			if (Operators.ConditionalCompareObjectEqual(DataGridViewRow1.Cells["HiddenFIELD1"].Value, 2, false))
+			if (Operators.ConditionalCompareObjectEqual(DataGridViewRow1.Cells["RowState"].Value, 2, false))
 			{
 				DataGridViewRow1.DefaultCellStyle.Font = new Font(DataGridView1.Font, FontStyle.Strikeout);
 				DataGridViewRow1.DefaultCellStyle.ForeColor = Color.Red;
@@ -274,7 +285,7 @@ namespace LORDALIA
 		
 		private void DataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
-			if (Operators.CompareString(DataGridView1.Columns[e.ColumnIndex].Name, "FileSizeFIELD5", false) == 0)
+			if (Operators.CompareString(DataGridView1.Columns[e.ColumnIndex].Name, "FileSize", false) == 0)
 			{
 				if (!(e.Value == null))
 				{
@@ -319,16 +330,16 @@ namespace LORDALIA
 		{
 			// Only data rows of the mark column are handled. The header row has index -1 and is
 			// skipped.
-			if ((DataGridView1.Columns["MarkFIELD0"].Index == e.ColumnIndex && e.RowIndex >= 0))
+			if ((DataGridView1.Columns["Mark"].Index == e.ColumnIndex && e.RowIndex >= 0))
 			{
 				using (SolidBrush brushBackColor = new SolidBrush(e.CellStyle.BackColor), brushLineColor = new SolidBrush(DataGridView1.GridColor))
 				{
 					using (Pen linePen = new Pen(brushLineColor))
 					{
-						// A non-zero mark value is painted by hand as a disabled check box, and
-						// e.Handled stops the grid from drawing the cell itself. Cells whose value
-						// is 0 keep the default painting.
-						if (Operators.ConditionalCompareObjectNotEqual(DataGridView1.Rows[e.RowIndex].Cells["MarkFIELD0"].Value, 0, false))
+						// A protected or deleted row's mark is painted by hand as a disabled check
+						// box, and e.Handled stops the grid from drawing the cell itself. Normal
+						// rows keep the default painting.
+						if (Operators.ConditionalCompareObjectNotEqual(DataGridView1.Rows[e.RowIndex].Cells["RowState"].Value, 0, false))
 						{
 							e.Graphics.FillRectangle(brushBackColor, e.CellBounds);
 							e.Graphics.DrawLine(linePen, e.CellBounds.Left, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
@@ -357,13 +368,13 @@ namespace LORDALIA
 		private void DataGridView1_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			DataGridView DataGridView1 = this.DataGridView1;
-			if ((e.RowIndex >= 0 && DataGridView1.Columns["MarkFIELD0"].Index == e.ColumnIndex && e.Button == MouseButtons.Left))
+			if ((e.RowIndex >= 0 && DataGridView1.Columns["Mark"].Index == e.ColumnIndex && e.Button == MouseButtons.Left))
 			{
-				// Only a cell whose mark value equals 0 is changed. Cells holding any other value
-				// are left untouched.
-				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[e.RowIndex].Cells["MarkFIELD0"].Value, 0, false))
+				// Only a Normal row's mark is changed. Protected and deleted rows are left
+				// untouched.
+				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[e.RowIndex].Cells["RowState"].Value, 0, false))
 				{
-					DataGridView1.Rows[e.RowIndex].Cells["MarkFIELD0"].Value = Operators.NotObject(DataGridView1.Rows[e.RowIndex].Cells["MarkFIELD0"].Value);
+					DataGridView1.Rows[e.RowIndex].Cells["Mark"].Value = Operators.NotObject(DataGridView1.Rows[e.RowIndex].Cells["Mark"].Value);
 					// EndEdit commits the new value before CalcMark recounts the marks.
 					DataGridView1.EndEdit();
 					CalcMark();
@@ -391,6 +402,10 @@ namespace LORDALIA
 					PreviewEvent?.Invoke(0);
 				}
 			}
+			else if (DataGridView1.SelectedRows.Count > 0)
+			{
+				PreviewGroup();
+			}
 		}
 		
 		private void DataGridView1_KeyUp(object sender, KeyEventArgs e)
@@ -402,9 +417,9 @@ namespace LORDALIA
 						DataGridView DataGridView1 = this.DataGridView1;
 						foreach (DataGridViewRow row in DataGridView1.SelectedRows)
 						{
-							if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[row.Index].Cells["MarkFIELD0"].Value, 0, false))
+							if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[row.Index].Cells["RowState"].Value, 0, false))
 							{
-								DataGridView1.Rows[row.Index].Cells["MarkFIELD0"].Value = Operators.NotObject(DataGridView1.Rows[row.Index].Cells["MarkFIELD0"].Value);
+								DataGridView1.Rows[row.Index].Cells["Mark"].Value = Operators.NotObject(DataGridView1.Rows[row.Index].Cells["Mark"].Value);
 							}
 						}
 						DataGridView1.EndEdit();
@@ -435,8 +450,25 @@ namespace LORDALIA
 								PreviewEvent?.Invoke(0);
 							}
 						}
+						else if (DataGridView1.SelectedRows.Count > 0)
+						{
+							PreviewGroup();
+						}
 						break;
 					}
+			}
+		}
+
+		/// <summary>
+		/// File results (Duplicates mode): the preview follows the selected row's Group, raised once
+		/// per group.
+		/// </summary>
+		private void PreviewGroup()
+		{
+			if (Operators.ConditionalCompareObjectNotEqual(lastPreviewId, DataGridView1.SelectedRows[0].Cells["Group"].Value, false))
+			{
+				lastPreviewId = Conversions.ToInteger(DataGridView1.SelectedRows[0].Cells["Group"].Value);
+				PreviewEvent?.Invoke(lastPreviewId);
 			}
 		}
 		
@@ -445,9 +477,9 @@ namespace LORDALIA
 			DataGridView DataGridView1 = this.DataGridView1;
 			foreach (DataGridViewRow itm in DataGridView1.SelectedRows)
 			{
-				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[itm.Index].Cells["MarkFIELD0"].Value, 0, false))
+				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[itm.Index].Cells["RowState"].Value, 0, false))
 				{
-					DataGridView1.Rows[itm.Index].Cells["MarkFIELD0"].Value = true;
+					DataGridView1.Rows[itm.Index].Cells["Mark"].Value = true;
 				}
 			}
 			DataGridView1.EndEdit();
@@ -459,9 +491,9 @@ namespace LORDALIA
 			DataGridView DataGridView1 = this.DataGridView1;
 			foreach (DataGridViewRow itm in DataGridView1.SelectedRows)
 			{
-				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[itm.Index].Cells["MarkFIELD0"].Value, 0, false))
+				if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[itm.Index].Cells["RowState"].Value, 0, false))
 				{
-					DataGridView1.Rows[itm.Index].Cells["MarkFIELD0"].Value = false;
+					DataGridView1.Rows[itm.Index].Cells["Mark"].Value = false;
 				}
 			}
 			DataGridView1.EndEdit();
@@ -470,12 +502,12 @@ namespace LORDALIA
 
 		/// <summary>
 		/// Totals come from the Helpers lists rather than the grid rows. The grid is expected to be
-		/// bound to those items, so a mark set in a cell shows up here. Duplicates mode reads
+		/// bound to those items, so a mark set in a cell shows up here. Folders mode reads
 		/// FoundFolders, and every other mode reads FoundFiles.
 		/// </summary>
 		public void CalcMark()
 		{
-			if (Helpers.CurrentMode == Helpers.ModeKind.Duplicates)
+			if (Helpers.CurrentMode == Helpers.ModeKind.Folders)
 			{
 				var SelectedLogicalDisk = from x in Helpers.FoundFolders
 										  where x.Mark == true
@@ -518,7 +550,7 @@ namespace LORDALIA
 				// nothing is selected.
 				if (DataGridView1.SelectedRows.Count > 0)
 				{
-					return DataGridView1.SelectedRows[0].Cells["FullNameFIELD2"].Value.ToString();
+					return DataGridView1.SelectedRows[0].Cells["FullPath"].Value.ToString();
 				}
 				else
 				{

@@ -662,7 +662,7 @@ public class frmExport : Form
                 bool @checked = ExWhat2.Checked;
                 if (@checked)
                 {
-                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["MiritecM", i].Value));
+                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["Mark", i].Value));
                     if (flag)
                     {
                         continue;
@@ -673,7 +673,7 @@ public class frmExport : Form
                     @checked = ExWhat3.Checked;
                     if (@checked)
                     {
-                        bool selected = dataGridView["MiritecS", i].Selected;
+                        bool selected = dataGridView.Rows[i].Selected;
                         if (!selected)
                         {
                             continue;
@@ -798,7 +798,7 @@ public class frmExport : Form
                 bool @checked = ExWhat2.Checked;
                 if (@checked)
                 {
-                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["MiritecM", j].Value));
+                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["Mark", j].Value));
                     if (flag)
                     {
                         continue;
@@ -809,7 +809,7 @@ public class frmExport : Form
                     @checked = ExWhat3.Checked;
                     if (@checked)
                     {
-                        bool selected = dataGridView["MiritecS", j].Selected;
+                        bool selected = dataGridView.Rows[j].Selected;
                         if (!selected)
                         {
                             continue;
@@ -827,7 +827,7 @@ public class frmExport : Form
                     if (visible2)
                     {
                         bool flag2 = Operators.ConditionalCompareObjectEqual(
-                            Operators.ModObject(dataGridView["", j].Value, 2), 0, false);
+                            Operators.ModObject(dataGridView["Group", j].Value, 2), 0, false);
                         if (flag2)
                         {
                             bool isCusip = Operators.CompareString(dataGridView.Columns[k].HeaderText, "CUSIP", false) == 0;
@@ -920,7 +920,7 @@ public class frmExport : Form
                 bool @checked = ExWhat2.Checked;
                 if (@checked)
                 {
-                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["MiritecM", j].Value));
+                    bool flag = Conversions.ToBoolean(Operators.NotObject(dataGridView["Mark", j].Value));
                     if (flag)
                     {
                         continue;
@@ -931,7 +931,7 @@ public class frmExport : Form
                     @checked = ExWhat3.Checked;
                     if (@checked)
                     {
-                        bool selected = dataGridView["MiritecS", j].Selected;
+                        bool selected = dataGridView.Rows[j].Selected;
                         if (!selected)
                         {
                             continue;

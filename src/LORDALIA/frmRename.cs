@@ -508,28 +508,28 @@ namespace LORDALIA
                 string newName;
                 if (Opt1.Checked)
                 {
-                    // With Opt1 the text goes before Label; otherwise it goes after. For example,
-                    // fixText "x_" and Label "photo" give "x_photo", then the table separator,
+                    // With Opt1 the text goes before FileName; otherwise it goes after. For example,
+                    // fixText "x_" and FileName "photo" give "x_photo", then the table separator,
                     // then Ext.
-                    newName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(fixText, Interaction.CallByName(row, "Label", CallType.Get)), StringTable.GetString(49088)), Interaction.CallByName(row, "Ext", CallType.Get)));
+                    newName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(fixText, Interaction.CallByName(row, "FileName", CallType.Get)), StringTable.GetString(49088)), Interaction.CallByName(row, "Ext", CallType.Get)));
                 }
                 else
                 {
-                    newName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Interaction.CallByName(row, "Label", CallType.Get), fixText), StringTable.GetString(49124)), Interaction.CallByName(row, "Ext", CallType.Get)));
+                    newName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Interaction.CallByName(row, "FileName", CallType.Get), fixText), StringTable.GetString(49124)), Interaction.CallByName(row, "Ext", CallType.Get)));
                 }
 
                 // Written on the worker thread and read by Timer1_Tick on the UI thread to show
                 // the current file.
                 currentFile = Conversions.ToString(Interaction.CallByName(row, StringTable.GetString(49140), CallType.Get));
-                string oldPath = Conversions.ToString(Interaction.CallByName(row, "Path", CallType.Get));
-                string newPath = Conversions.ToString(Operators.ConcatenateObject(Interaction.CallByName(row, "Root", CallType.Get), newName));
+                string oldPath = Conversions.ToString(Interaction.CallByName(row, "FullPath", CallType.Get));
+                string newPath = Conversions.ToString(Operators.ConcatenateObject(Interaction.CallByName(row, "Path", CallType.Get), newName));
 
                 // A failing rename throws, which ends the loop and reaches RunWorkerCompleted as
                 // e.Error. Files renamed before it keep their new names and row updates.
                 Microsoft.VisualBasic.FileSystem.Rename(oldPath, newPath);
 
-                // Path receives only the new name, not Root plus the name.
-                Interaction.CallByName(row, "Path", CallType.Set, newName);
+                // FullPath receives only the new name, not Path plus the name.
+                Interaction.CallByName(row, "FullPath", CallType.Set, newName);
                 // Marking the row Deleted and unmarking it keeps it out of later selections and
                 // shows the change after the grid refresh.
                 Interaction.CallByName(row, "RowState", CallType.Set, FilesData.eRowState.Deleted);
@@ -563,7 +563,7 @@ namespace LORDALIA
         {
             // The button text acts as a mode switch. Only the listed texts close the form; any
             // other text turns the click into a cancel request for the worker.
-            if (Operators.CompareString(btnNo.Text, "Cancel", false) == 0 | Operators.CompareString(btnNo.Text, "close", false) == 0)
+            if (Operators.CompareString(btnNo.Text, "Cancel", false) == 0 | Operators.CompareString(btnNo.Text, "Close", false) == 0)
             {
                 Close();
             }

@@ -2062,6 +2062,7 @@ namespace LORDALIA
       UpdateErrorLink();
       mEasyMarking.DropDown = MarkMenu;
       mDelete.DropDown = DeleteMenu;
+      CtlGridView1.DataGridView1.CellMouseDoubleClick += (s, a) => GridRowDoubleClick(a);
       lnkBuyNow.Visible = !LicenseState.IsUnlocked;
       string reg = DecryptSetting(Helpers.AppSettings.GetSetting("RegCode", ""));
       LicenseState.local_hwId = DecryptSetting(Helpers.AppSettings.GetSetting("HwId", ""));
@@ -2418,7 +2419,7 @@ namespace LORDALIA
         }
 
         DataGridViewRow row = CtlGridView1.DataGridView1.SelectedRows[0];
-        string Folder = Conversions.ToString(row.Cells["FullName"].Value);
+        string Folder = Conversions.ToString(row.Cells["Path"].Value);
         if (Folder.EndsWith(@"\"))
           Folder = Folder.Substring(0, Strings.Len(Folder) - 1);
         Folder = Folder.Substring(Folder.LastIndexOf(@"\") + 1);
@@ -2506,11 +2507,8 @@ namespace LORDALIA
 
     private void mAdvance_Click(object sender, EventArgs e)
     {
-      if (Operators.CompareString(Form.ActiveForm.Name, "frmAdvanceMarking", false) == 0)
-      {
-        AppHost.DialogFactory.GetAdvanceMarkingForm().ShowDialog(this);
-        AppHost.DialogFactory.GetAdvanceMarkingForm().Close();
-      }
+      AppHost.DialogFactory.GetAdvanceMarkingForm().ShowDialog(this);
+      AppHost.DialogFactory.GetAdvanceMarkingForm().Close();
     }
 
     private void mMarkSelFolder1_Click(object sender, EventArgs e)
@@ -2521,7 +2519,7 @@ namespace LORDALIA
       }
       else
       {
-        string path = Conversions.ToString(CtlGridView1.DataGridView1.SelectedRows[0].Cells["FullName"].Value);
+        string path = Conversions.ToString(CtlGridView1.DataGridView1.SelectedRows[0].Cells["Path"].Value);
         foreach (var x in Helpers.FoundFiles.Where(f => Operators.CompareString(Strings.LCase(f.Path), Strings.LCase(path), false) == 0))
         {
           if (x.RowState == FilesData.eRowState.Normal)
@@ -2542,7 +2540,7 @@ namespace LORDALIA
       }
       else
       {
-        string Folder = Conversions.ToString(CtlGridView1.DataGridView1.SelectedRows[0].Cells["FullName"].Value);
+        string Folder = Conversions.ToString(CtlGridView1.DataGridView1.SelectedRows[0].Cells["Path"].Value);
         foreach (var x in Helpers.FoundFiles.Where(f => Operators.CompareString(Strings.LCase(Strings.Mid(f.Path, 1, Folder.Length)), Strings.LCase(Folder), false) == 0))
         {
           if (x.RowState == FilesData.eRowState.Normal)

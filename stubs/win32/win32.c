@@ -202,3 +202,26 @@ intptr_t SendMessage(void *window, int message, intptr_t wparam, intptr_t lparam
 {
     return 0;
 }
+
+/* shell32: SHELLEXECUTEINFO as frmResult lays it out; the strings it fills are UTF-16. */
+typedef struct {
+    uint32_t size, mask;
+    void *owner;
+    const uint16_t *verb, *file, *parameters, *directory;
+    int32_t show;
+    void *instance, *id_list;
+    const char *class_name;
+    void *class_key;
+    uint32_t hot_key;
+    void *icon, *process;
+} SHELLEXECUTEINFO;
+
+/* Reports what it was asked to do (e.g. show a file's properties) and does nothing else. */
+int ShellExecuteEx(SHELLEXECUTEINFO *info)
+{
+    char *verb = from_wide(info->verb), *file = from_wide(info->file);
+    fprintf(stderr, "ShellExecuteEx: %s %s\n", verb, file);
+    free(verb);
+    free(file);
+    return 1;
+}
