@@ -16,6 +16,10 @@ namespace LORDALIA
 
         public long FileSize { get; set; }
 
+        public DateTime DateTime { get; set; }
+
         public int Group { get; set; }
+
+        public FilesData.eRowState RowState { get; set; }
     }
 }

@@ -179,21 +179,15 @@ namespace LORDALIA
 					{
 						DataGridView1.Columns["RunDayFIELD4"].Visible = false;
 					}
-					if (Helpers.CurrentMode != Helpers.ModeKind.Drives)
-					{
-						DataGridView1.Columns["LogicalDiskTypeFIELD6"].Visible = false;
-					}
-					DataGridView1.Columns["SearchFIELD4"].Visible = false;
-					DataGridView1.Columns["RootFIELD5"].Visible = false;
-					DataGridView1.Columns["PathFIELD10"].Visible = false;
-					DataGridView1.Columns["SizeToFIELD12"].Resizable = DataGridViewTriState.False;
-					SetColumn("MarkFIELD0", "", 25);
-					SetColumn("PathFIELD10", "Path", 250);
-					SetColumn("NameFIELD11", "DirectoryName", 50);
-					SetColumn("SizeToFIELD12", "Size", 100);
-					SetColumn("ItemsFIELD13", "Item", 140);
-					SetColumn("LastWriteTimeFIELD6", "DateTime", 50);
-					SetColumn("DiskFIELD8", "HDD", 300);
+					DataGridView1.Columns["Group"].Visible = false;
+					DataGridView1.Columns["RowState"].Visible = false;
+					DataGridView1.Columns["Path"].Visible = false;
+					DataGridView1.Columns["FileSize"].Resizable = DataGridViewTriState.False;
+					SetColumn("Mark", "", 25);
+					SetColumn("Path", "Path", 250);
+					SetColumn("Name", "DirectoryName", 50);
+					SetColumn("FileSize", "Size", 100);
+					SetColumn("DateTime", "DateTime", 50);
 				}
 				// Coloring is deferred to the timer tick rather than done here, so it runs once
 				// after the binding has finished. t_Tick switches the timer off again, making each

@@ -61,13 +61,53 @@ namespace LORDALIA
             ShowResults(new SortableBindingList<FilesData>(Helpers.FoundFiles), Helpers.FoundFiles.Count, Helpers.ModeKind.Duplicates);
         }
 
+        /// <summary>
+        /// Sizes every folder the folder scanner found and groups those with the same name and/or
+        /// size, as the two check boxes say; the first folder of a group is the original.
+        /// </summary>
         private void OnFolderWorkerDoWork(object sender, DoWorkEventArgs e)
         {
+            var folders = new System.Collections.Generic.List<FoldersData>();
+            foreach (string folder in vFTracker.Folders)
+            {
+                if (ResultFlag)
+                {
+                    break;
+                }
+                CurrentStatus = folder;
+                var info = new System.IO.DirectoryInfo(folder);
+                folders.Add(new FoldersData { Name = info.Name, Path = folder, FileSize = GetFolderSize(folder), DateTime = info.LastWriteTime });
+            }
+            var groups = folders.GroupBy(f => (Engines1.chkFolderName.Checked ? f.Name.ToLower() : "") + "|" + (Engines1.chkFolderSize.Checked ? f.FileSize.ToString() : "")).Where(g => g.Count() > 1);
+            int group = 0;
+            foreach (var g in groups)
+            {
+                group += 1;
+                bool first = true;
+                foreach (FoldersData folder in g)
+                {
+                    folder.Group = group;
+                    Helpers.FoundFolders.Add(folder);
+                    if (first)
+                    {
+                        first = false;
+                    }
+                    else
+                    {
+                        ProcessedCount += 1;
+                        TotalBytes += folder.FileSize;
+                    }
+                }
+            }
         }
 
+        /// <summary>
+        /// The folder scanner starts this worker from its own thread, so the results are shown on
+        /// the window's thread.
+        /// </summary>
         private void OnFolderWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            ShowResults(new SortableBindingList<FoldersData>(Helpers.FoundFolders), Helpers.FoundFolders.Count, Helpers.ModeKind.Folders);
+            Invoke(new MethodInvoker(() => ShowResults(new SortableBindingList<FoldersData>(Helpers.FoundFolders), Helpers.FoundFolders.Count, Helpers.ModeKind.Folders)));
         }
 
         /// <summary>
