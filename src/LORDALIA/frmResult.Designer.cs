@@ -2337,7 +2337,7 @@ namespace LORDALIA
           var f = new frmWarning();
           f.Grid1.DataGridView1.DataSource = y.Group.ToList();
           f.ShowDialog(this);
-          if (Operators.CompareString(f.returnVal, "OK", false) == 0)
+          if (Operators.CompareString(f.returnVal, "Do all", false) == 0)
           {
             break;
           }

@@ -2,7 +2,8 @@
  * Stand-in for the Windows DLLs the program imports (kernel32, user32, shell32) under Mono on
  * other systems. App.config's dllmap sends those imports here. Paths are read with '\' as a
  * separator, as Windows reads them; failures return FALSE or an invalid handle and leave the
- * cause in errno, which Mono hands to Marshal.GetLastWin32Error.
+ * cause in errno, which Mono hands to Marshal.GetLastWin32Error (the file functions put the
+ * Windows error code there, which Win32Exception reads).
  */
 #include <ctype.h>
 #include <dirent.h>
@@ -190,6 +191,95 @@ int GetVolumeInformationW(const uint16_t *root, uint16_t *volume_name, uint32_t 
     if (flags)
         *flags = 0;
     return 1;
+}
+
+/* errno as the Windows error code GetLastError would give. */
+static int win32_error(int ok)
+{
+    if (!ok) {
+        if (errno == EEXIST)
+            errno = 80; /* ERROR_FILE_EXISTS */
+        else if (errno == ENOTDIR)
+            errno = 3; /* ERROR_PATH_NOT_FOUND */
+        else if (errno == EACCES || errno == EPERM || errno == EROFS || errno == EISDIR)
+            errno = 5; /* ERROR_ACCESS_DENIED */
+        else if (errno == ENOSPC)
+            errno = 112; /* ERROR_DISK_FULL */
+    }
+    return ok;
+}
+
+/* kernel32 DeleteFileW: removes the file. */
+int DeleteFileW(const uint16_t *name)
+{
+    char *path = from_wide(name);
+    int ok = win32_error(unlink(path) == 0);
+    free(path);
+    return ok;
+}
+
+/* Copies the bytes, mode and write time; a target left half written is removed. */
+static int copy_file(const char *from, const char *to, int fail_if_exists)
+{
+    struct stat st;
+    int in = open(from, O_RDONLY);
+    if (in < 0)
+        return 0;
+    if (fstat(in, &st) != 0) {
+        close(in);
+        return 0;
+    }
+    int out = open(to, O_WRONLY | O_CREAT | (fail_if_exists ? O_EXCL : O_TRUNC), st.st_mode & 0777);
+    if (out < 0) {
+        close(in);
+        return 0;
+    }
+    char buffer[65536];
+    ssize_t n;
+    int ok = 1;
+    while (ok && (n = read(in, buffer, sizeof buffer)) > 0)
+        ok = write(out, buffer, n) == n;
+    struct timespec times[2] = { st.st_atim, st.st_mtim };
+    ok = ok && n == 0 && futimens(out, times) == 0;
+    int error = errno;
+    close(out);
+    close(in);
+    if (!ok) {
+        unlink(to);
+        errno = error;
+    }
+    return ok;
+}
+
+/* kernel32 CopyFileW: with fail_if_exists set, an existing target is an error. */
+int CopyFileW(const uint16_t *existing, const uint16_t *new_name, int fail_if_exists)
+{
+    char *from = from_wide(existing), *to = from_wide(new_name);
+    int ok = win32_error(copy_file(from, to, fail_if_exists));
+    free(from);
+    free(to);
+    return ok;
+}
+
+/* kernel32 MoveFileW: an existing target is an error; across file systems it copies, then
+   removes the source. */
+int MoveFileW(const uint16_t *existing, const uint16_t *new_name)
+{
+    char *from = from_wide(existing), *to = from_wide(new_name);
+    struct stat st;
+    int ok;
+    if (lstat(to, &st) == 0) {
+        errno = EEXIST;
+        ok = 0;
+    } else {
+        ok = rename(from, to) == 0;
+        if (!ok && errno == EXDEV)
+            ok = copy_file(from, to, 1) && unlink(from) == 0;
+    }
+    win32_error(ok);
+    free(from);
+    free(to);
+    return ok;
 }
 
 /* user32: the title-bar drag asks the window manager to move the window; nothing does here. */
