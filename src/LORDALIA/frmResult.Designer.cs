@@ -2191,7 +2191,10 @@ namespace LORDALIA
     {
       try
       {
-        using (var img = Image.FromFile(strPath))
+        // Read through a FileStream, which MONO_IOMAP maps; Mono's Image.FromFile hands the "\"
+        // path to GDI+ unmapped.
+        using (var stream = File.OpenRead(strPath))
+        using (var img = Image.FromStream(stream))
         {
           var bmp = new Bitmap(intWidth, intHeight);
           var g = Graphics.FromImage(bmp);

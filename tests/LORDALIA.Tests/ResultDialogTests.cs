@@ -17,7 +17,7 @@ namespace LORDALIA.Tests
         {
             Ui.Run(() =>
             {
-                ResultWindow.EnsureLogTable();
+                ResultWindow.EnsureStarted();
                 Helpers.LogTable.Clear();
                 string missing = Ui.NewFolder() + "gone.dat";
                 Helpers.ComputeFileHash(missing);

@@ -115,6 +115,7 @@ namespace LORDALIA.Tests
                 {
                     using (var bmp = new Bitmap(8, 8))
                     {
+                        Graphics.FromImage(bmp).Clear(Color.Blue);
                         bmp.Save(folder.TrimEnd('\\') + "/" + name, ImageFormat.Png);
                     }
                 }
@@ -131,6 +132,7 @@ namespace LORDALIA.Tests
                     return string.Join(",", form.lst_preview.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
                 };
                 Assert.Equal("p1,p2", preview(2, 2));
+                Assert.All(form.ImageList1.Images.Cast<Bitmap>(), i => Assert.Equal(Color.Blue.ToArgb(), i.GetPixel(i.Width / 2, i.Height / 2).ToArgb()));
                 Assert.Equal("q", preview(3, 1));
                 form.Close();
             });
@@ -145,11 +147,12 @@ namespace LORDALIA.Tests
             return new FilesData { Group = group, FileName = name, Ext = ext, FileSize = size, DateTime = new DateTime(2021, 1, 1), Path = folder, FullPath = folder + name + ext, Hash = "H" + group, RowState = state };
         }
 
-        /// <summary>The error log as the main window makes it when it opens.</summary>
-        internal static void EnsureLogTable()
+        /// <summary>The settings file and the error log as the main window opens them.</summary>
+        internal static void EnsureStarted()
         {
             if (Helpers.LogTable == null)
             {
+                Helpers.AppSettings.OpenFile(ResourceLookup.StringTable.GetString(32840));
                 Helpers.LogTable = new DataTable();
                 for (int i = 0; i < 4; i++)
                 {
@@ -160,7 +163,7 @@ namespace LORDALIA.Tests
 
         internal static frmResult Show(params FilesData[] rows)
         {
-            EnsureLogTable();
+            EnsureStarted();
             Helpers.FoundFiles.Clear();
             Helpers.FoundFiles.AddRange(rows);
             Helpers.CurrentMode = Helpers.ModeKind.Duplicates;
