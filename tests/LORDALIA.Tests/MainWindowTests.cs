@@ -105,13 +105,13 @@ namespace LORDALIA.Tests
         }
 
         [Fact]
-        public void StartWithoutFolderSaysSoAndStaysUnlocked()
+        public void F5WithoutFolderSaysSoAndStaysUnlocked()
         {
             Ui.Run(() =>
             {
                 var main = OpenMain();
                 main.PathList.Paths = "";
-                var dialogs = Ui.Answering(DialogResult.OK, () => typeof(frmMain).GetMethod("StartScan", Private).Invoke(main, null));
+                var dialogs = Ui.Answering(DialogResult.OK, () => typeof(Control).GetMethod("OnKeyDown", Private).Invoke(main, new object[] { new KeyEventArgs(Keys.F5) }));
                 Assert.IsType<frmMsg>(dialogs.Single());
                 Assert.True(main.tblMenu.Enabled);
                 CloseMain(main);
