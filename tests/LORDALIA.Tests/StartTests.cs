@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,7 +22,9 @@ namespace LORDALIA.Tests
                 Assert.True(main.TabControl1.TabPages.Contains(main.tabExclusions));
                 Assert.True(main.TabControl1.TabPages.Contains(main.tabProtect));
                 Assert.True(main.PathList.Visible);
-                Ui.Answering(DialogResult.OK, main.Close);
+                var update = Ui.Answering(DialogResult.OK, () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.lnkCheckUpdate, new object[] { EventArgs.Empty }));
+                Assert.IsType<frmMsg>(update.Single());
+                Assert.IsType<frmExit>(Ui.Answering(DialogResult.OK, main.Close).Single());
                 Assert.True(main.IsDisposed);
                 Assert.NotSame(main, Host.AppHost.DialogFactory.GetStartForm());
             });
