@@ -54,6 +54,10 @@ namespace LORDALIA
             {
                 HashDuplicatesWithCache();
             }
+            else if (Engines1.TagOption.Checked)
+            {
+                GroupSongData();
+            }
         }
 
         private void OnScanWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
