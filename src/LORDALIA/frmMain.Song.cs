@@ -22,7 +22,8 @@ namespace LORDALIA
 				ReadSongData(Item);
 			}
 
-			var rest = new List<FilesData>(vScans.foundFiles);
+			// With empty song data ignored, a file whose chosen fields are all empty joins no group.
+			List<FilesData> rest = vScans.foundFiles.FindAll(f => !Engines1.chkIgnoreID3.Checked || !IsSameSong(f, new FilesData()));
 			while (rest.Count > 0 && !ResultFlag) {
 				FilesData first = rest[0];
 				List<FilesData> group = rest.FindAll(f => f == first || IsSameSong(first, f));
@@ -73,11 +74,11 @@ namespace LORDALIA
 
 		/// <summary>
 		/// CalculateSimilarity gives 0 when a value is empty, so an empty value never matches a
-		/// filled one; two empty values match unless empty song data is ignored.
+		/// filled one; two empty values match.
 		/// </summary>
-		private bool IsSimilarTag(string a, string b, decimal threshold)
+		private static bool IsSimilarTag(string a, string b, decimal threshold)
 		{
-			return DataStore.Helpers.CalculateSimilarity(a, b) >= threshold || (!Engines1.chkIgnoreID3.Checked && a.Trim().Length == 0 && b.Trim().Length == 0);
+			return DataStore.Helpers.CalculateSimilarity(a, b) >= threshold || (a.Trim().Length == 0 && b.Trim().Length == 0);
 		}
 	}
 }

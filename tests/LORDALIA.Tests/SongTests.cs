@@ -28,7 +28,7 @@ namespace LORDALIA.Tests
                 main.Engines1.TagOption.Checked = true;
                 main.Engines1.chkTitle.Checked = true;
                 main.Engines1.chkArtist.Checked = true;
-                main.Engines1.chkAlbum.Checked = false;
+                main.Engines1.chkAlbum.Checked = true; // no file has an album: empty matches empty
                 main.Engines1.txt_title.Value = 90;
                 main.Engines1.txt_artist.Value = 95;
 
