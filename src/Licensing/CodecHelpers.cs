@@ -69,18 +69,12 @@ namespace Licensing
         }
 
         /// <summary>
-        /// Decodes a typed activation code (Base64 of a DecTxt text); a code that is not one gives "".
+        /// The licence server's answer to a typed activation code. There is no licence server here and
+        /// no code is verified: the answer is empty, which no branch of the activation accepts.
         /// </summary>
         internal static string DecodeQuick(string code)
         {
-            try
-            {
-                return DecTxt(Encoding.UTF8.GetString(Convert.FromBase64String(code.Trim())), "");
-            }
-            catch (FormatException)
-            {
-                return "";
-            }
+            return "";
         }
 
         internal static string RtnHdVolumeSerialNo(bool formatted)
@@ -108,9 +102,9 @@ namespace Licensing
             catch (NotImplementedException)
             {
                 // No WMI under Mono: the processor's signature as the kernel reports it.
-                string[] fields = { "vendor_id", "cpu family", "model", "stepping" };
-                var lines = File.ReadAllLines("/proc/cpuinfo").TakeWhile(l => l.Trim().Length > 0);
-                return string.Join("-", fields.Select(f => lines.Where(l => l.Split(':')[0].Trim() == f).Select(l => l.Split(':')[1].Trim()).FirstOrDefault()));
+                string[] fields = { "vendor_id", "cpu family", "model", "stepping", "CPU implementer", "CPU variant", "CPU part", "CPU revision" };
+                var lines = File.ReadAllLines("/proc/cpuinfo").TakeWhile(l => l.Trim().Length > 0).Select(l => l.Split(':'));
+                return string.Join("-", lines.Where(l => fields.Contains(l[0].Trim())).Select(l => l[1].Trim()));
             }
             return "";
         }
