@@ -377,7 +377,7 @@ namespace LORDALIA
 			// Preview follows the first selected row. Folder-like and disk rows send their own ID.
 			// Other rows send 0 but remember their SearchFIELD4 group, so moving inside one group
 			// raises no repeated event.
-			if ((Helpers.CurrentMode != Helpers.ModeKind.Duplicates && DataGridView1.SelectedRows.Count > 0))
+			if ((Helpers.CurrentMode != Helpers.ModeKind.Duplicates && Helpers.CurrentMode != Helpers.ModeKind.Folders && DataGridView1.SelectedRows.Count > 0))
 			{
 				string str = DataGridView1.SelectedRows[0].Cells["TypeFIELD2"].Value.ToString().ToLower();
 				if ((Operators.CompareString(str, "folder", false) == 0 || Operators.CompareString(str, "folder[error]", false) == 0 || Operators.CompareString(str, "folder[ad]", false) == 0 || Operators.CompareString(str, "logicaldisk", false) == 0))
@@ -427,7 +427,7 @@ namespace LORDALIA
 					{
 						// Same preview rule as a mouse click, so keyboard navigation and clicks
 						// keep lastPreviewId consistent.
-						if (Helpers.CurrentMode != Helpers.ModeKind.Duplicates && DataGridView1.SelectedRows.Count > 0)
+						if (Helpers.CurrentMode != Helpers.ModeKind.Duplicates && Helpers.CurrentMode != Helpers.ModeKind.Folders && DataGridView1.SelectedRows.Count > 0)
 						{
 							string str = DataGridView1.SelectedRows[0].Cells["TypeFIELD2"].Value.ToString().ToLower();
 							if ((Operators.CompareString(str, "folder", false) == 0 || Operators.CompareString(str, "folder[error]", false) == 0 || Operators.CompareString(str, "folder[ad]", false) == 0 || Operators.CompareString(str, "logicaldisk", false) == 0))

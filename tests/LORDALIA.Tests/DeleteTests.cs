@@ -30,6 +30,7 @@ namespace LORDALIA.Tests
             foreach (var row in rows.Where((r, i) => !names[i].StartsWith("-")))
                 File.WriteAllText(row.FullPath, row.FileName);
             Helpers.FoundFiles = rows;
+            Helpers.CurrentMode = Helpers.ModeKind.Duplicates;
             return rows;
         }
 
@@ -114,7 +115,7 @@ namespace LORDALIA.Tests
             });
         }
 
-        [Fact(Skip = "Binding frmWarning's grid throws until the result-window issue mends Grid.cs's column names")]
+        [Fact]
         public void FullyMarkedGroupsWarnUntilDoAll()
         {
             Ui.Run(() =>

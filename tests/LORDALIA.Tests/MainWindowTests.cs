@@ -42,6 +42,16 @@ namespace LORDALIA.Tests
             });
         }
 
+        /// <summary>Scans as Scan does and returns the rows the result window showed.</summary>
+        internal static int ScanRows(frmMain main, string folder)
+        {
+            var result = Host.AppHost.DialogFactory.GetResultForm();
+            int rows = -1;
+            result.Shown += (s, e) => rows = result.CtlGridView1.DataGridView1.RowCount;
+            Assert.Contains(result, Scan(main, folder));
+            return rows;
+        }
+
         /// <summary>Two copies of one content under other names, one name twice with other content,
         /// and a unique file.</summary>
         private static string DuplicateTree()
@@ -100,6 +110,37 @@ namespace LORDALIA.Tests
                     CloseMain(main);
                     File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LORDALIA_ZENDEVEL\LORDALIA_lenilistings\32840");
                     Helpers.AppSettings = new MySettings();
+                }
+            });
+        }
+
+        [Fact]
+        public void EachModeGroupsTheTreeAndCountsTheCopies()
+        {
+            Ui.Run(() =>
+            {
+                string root = DuplicateTree();
+                var main = OpenMain();
+                try
+                {
+                    main.Opt1.Checked = true;
+                    Assert.Equal(2, ScanRows(main, root));
+                    Assert.Equal("1:x1.dat,x2.dat", Groups());
+                    Assert.Equal(1, Field<int>(main, "ProcessedCount"));
+                    Assert.Equal(12L, Field<long>(main, "TotalBytes"));
+
+                    main.Opt2.Checked = true;
+                    Scan(main, root);
+                    Assert.Equal("1:n.txt,n.txt", Groups());
+
+                    main.Engines1.ExactMatchOption.Checked = true;
+                    var dialogs = Scan(main, root);
+                    Assert.Equal("1:x1.dat,x2.dat", Groups());
+                    Assert.IsType<frmMsg>(dialogs.First());
+                }
+                finally
+                {
+                    CloseMain(main);
                 }
             });
         }
