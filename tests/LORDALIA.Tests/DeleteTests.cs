@@ -19,12 +19,7 @@ namespace LORDALIA.Tests
         /// <summary>Makes the files (a name starting with "-" is left missing) as rows of one group.</summary>
         static List<FilesData> Rows(params string[] names)
         {
-            if (Helpers.LogTable == null)
-            {
-                Helpers.LogTable = new DataTable();
-                for (int i = 0; i < 4; i++)
-                    Helpers.LogTable.Columns.Add("c" + i, typeof(object));
-            }
+            ResultWindow.EnsureStarted();
             string folder = Ui.NewFolder();
             var rows = names.Select(n => new FilesData { FileName = n.Trim('-', '*'), Ext = ".txt", FileSize = 1, Path = folder, FullPath = folder + n.Trim('-', '*') + ".txt", Group = 1, Mark = n.Contains("*") }).ToList();
             foreach (var row in rows.Where((r, i) => !names[i].StartsWith("-")))

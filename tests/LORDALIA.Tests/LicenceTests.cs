@@ -92,7 +92,7 @@ namespace LORDALIA.Tests
                 foreach (string licence in new[] { "AUTO:|", "FOR:|" })
                 {
                     File.WriteAllText(key, EncryptKeyFile(licence + CodecHelpers.AppDir(false) + "|0123456789|20991231"));
-                    var seen = AnsweringFileDialog(key, form.btnActivate.PerformClick).Skip(1).Cast<frmMsg>();
+                    var seen = Ui.Answering(DialogResult.OK, form.btnActivate.PerformClick, key).Skip(1).Cast<frmMsg>();
                     Assert.Equal(licence == "AUTO:|" ? new[] { "Esta chave de ativação não corresponde a este terminal." } : new string[0], seen.Select(m => m.txtMsg.Text));
                 }
                 Assert.False(LicenseState.IsUnlocked);
@@ -113,35 +113,6 @@ namespace LORDALIA.Tests
             var encryptor = rijndael.CreateEncryptor(Encoding.ASCII.GetBytes("REPLACE_WITH_32_CHARACTER_KEY___"), Encoding.ASCII.GetBytes("REPLACE_WITH_32_CHARACTER_IV____"));
             byte[] plain = Encoding.ASCII.GetBytes(text);
             return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
-        }
-
-        /// <summary>
-        /// Like Ui.Answering with OK, but a file dialog is answered by typing the file's name and
-        /// pressing Open.
-        /// </summary>
-        private static List<Form> AnsweringFileDialog(string file, Action action)
-        {
-            var seen = new List<Form>();
-            using (var timer = new Timer { Interval = 50, Enabled = true })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(form);
-                        var open = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-                        if (open == null)
-                        {
-                            form.DialogResult = DialogResult.OK;
-                            continue;
-                        }
-                        form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                        open.PerformClick();
-                    }
-                };
-                action();
-            }
-            return seen;
         }
     }
 }

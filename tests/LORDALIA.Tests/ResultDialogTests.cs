@@ -31,7 +31,7 @@ namespace LORDALIA.Tests
                 errors.Shown += (s, e) =>
                 {
                     listed.AddRange(errors.ErrorGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
-                    SavingTo(saved, errors.btnSave.PerformClick);
+                    Ui.Answering(DialogResult.OK, errors.btnSave.PerformClick, saved);
                     errors.DialogResult = DialogResult.OK;
                 };
                 ResultWindow.Click(form, "lnkError_Click");
@@ -74,28 +74,6 @@ namespace LORDALIA.Tests
                 Assert.False(rows[1].Mark);
                 form.Close();
             });
-        }
-
-        /// <summary>Runs the action, answering the file dialog it opens (Mono's own form) with the path.</summary>
-        private static void SavingTo(string path, Action action)
-        {
-            var owner = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic).GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && owner.DeclaringType.IsInstanceOfType(f));
-                    if (dialog != null)
-                    {
-                        timer.Stop();
-                        var fileDialog = owner.GetValue(dialog);
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fileDialog)).Text = path;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fileDialog)).PerformClick();
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
     }
 }

@@ -17,30 +17,6 @@ namespace LORDALIA.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        /// <summary>Runs the action while Mono's file dialog is answered with the path.</summary>
-        private static void AnsweringFileDialog(string path, Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "DialogForm").ToList())
-                {
-                    var dialog = (FileDialog)form.GetType().GetField("owner", Private).GetValue(form);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         [Fact]
         public void SavedListGivesBackRowsAndHeader()
         {
@@ -57,7 +33,7 @@ namespace LORDALIA.Tests
                 result.CtlForm1.Title = "title";
                 result.lblStatus.Text = "status";
                 result.lblTime.Text = "time";
-                AnsweringFileDialog(file, () => typeof(frmResult).GetMethod("lnkSave_Click", Private).Invoke(result, new object[] { null, EventArgs.Empty }));
+                Ui.Answering(DialogResult.OK, () => typeof(frmResult).GetMethod("lnkSave_Click", Private).Invoke(result, new object[] { null, EventArgs.Empty }), file);
                 result.Close();
                 Assert.Equal(2, Helpers.FoundFiles.Count);
 

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,21 +58,34 @@ namespace LORDALIA.Tests
         }
 
         /// <summary>
-        /// Runs the action while every modal dialog it opens is closed with the answer; returns the
-        /// dialogs in the order they opened.
+        /// Runs the action while every modal dialog it opens is closed with the answer, and a file
+        /// dialog (Mono's own form) is answered by typing the file and pressing Open or Save;
+        /// returns the dialogs in the order they opened.
         /// </summary>
-        internal static List<Form> Answering(DialogResult answer, Action action)
+        internal static List<Form> Answering(DialogResult answer, Action action, string file = null)
         {
-            var seen = new List<Form>();
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            // Dialogs already open belong to the caller, not to the action.
+            var seen = Application.OpenForms.Cast<Form>().ToList();
+            int before = seen.Count;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (form.Modal && !seen.Contains(form))
+                    if (form.Modal && form.Visible && !seen.Contains(form))
                     {
                         seen.Add(form);
-                        form.DialogResult = answer;
+                        if (file != null && form.GetType().Name == "DialogForm")
+                        {
+                            var dialog = form.GetType().GetField("owner", Private).GetValue(form);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = file;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
+                        }
+                        else
+                        {
+                            form.DialogResult = answer;
+                        }
                     }
                 }
             };
@@ -84,7 +98,7 @@ namespace LORDALIA.Tests
             {
                 timer.Dispose();
             }
-            return seen;
+            return seen.Skip(before).ToList();
         }
 
         /// <summary>Pumps the window messages until the condition holds or ten seconds pass.</summary>
