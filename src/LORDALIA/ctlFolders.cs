@@ -123,7 +123,7 @@ namespace LORDALIA
             this.chkSubFolders.BackColor = Color.Transparent;
             this.chkSubFolders.Checked = true;
             this.chkSubFolders.CheckState = CheckState.Checked;
-            this.chkSubFolders.Dock = DockStyle.Fill;
+            this.chkSubFolders.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right;
             this.chkSubFolders.Location = new Point(395, 118);
             this.chkSubFolders.Name = "chkSubFolders";
             this.chkSubFolders.Size = new Size(121, 26);
