@@ -53,8 +53,10 @@ namespace FolderSync
             {
                 return;
             }
-            foreach (string child in children)
+            foreach (string name in children)
             {
+                // The search folders end in "\", which Mono keeps before its own "/"; one separator joins.
+                string child = folder.TrimEnd('\\', '/') + Path.DirectorySeparatorChar + Path.GetFileName(name);
                 Folders.Add(child);
                 if (subFolders)
                 {

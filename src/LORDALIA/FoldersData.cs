@@ -12,7 +12,7 @@ namespace LORDALIA
 
         public string Name { get; set; }
 
-        public string Path { get; set; }
+        public string FullPath { get; set; }
 
         public long FileSize { get; set; }
 

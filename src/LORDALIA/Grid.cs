@@ -183,10 +183,10 @@ namespace LORDALIA
 					}
 					DataGridView1.Columns["Group"].Visible = false;
 					DataGridView1.Columns["RowState"].Visible = false;
-					DataGridView1.Columns["Path"].Visible = false;
+					DataGridView1.Columns["FullPath"].Visible = false;
 					DataGridView1.Columns["FileSize"].Resizable = DataGridViewTriState.False;
 					SetColumn("Mark", "", 25);
-					SetColumn("Path", "Path", 250);
+					SetColumn("FullPath", "Path", 250);
 					SetColumn("Name", "DirectoryName", 50);
 					SetColumn("FileSize", "Size", 100);
 					SetColumn("DateTime", "DateTime", 50);

@@ -80,7 +80,7 @@ namespace LORDALIA
                 }
                 CurrentStatus = folder;
                 var info = new System.IO.DirectoryInfo(folder);
-                folders.Add(new FoldersData { Name = info.Name, Path = folder, FileSize = GetFolderSize(folder), DateTime = info.LastWriteTime });
+                folders.Add(new FoldersData { Name = info.Name, FullPath = folder, FileSize = GetFolderSize(folder), DateTime = info.LastWriteTime });
             }
             var groups = folders.GroupBy(f => (Engines1.chkFolderName.Checked ? f.Name.ToLower() : "") + "|" + (Engines1.chkFolderSize.Checked ? f.FileSize.ToString() : "")).Where(g => g.Count() > 1);
             int group = 0;

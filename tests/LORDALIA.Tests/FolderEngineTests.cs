@@ -28,9 +28,19 @@ namespace LORDALIA.Tests
                         main.Engines1.chkFolderSize.Checked = size;
                         int rows = MainWindowTests.ScanRows(main, root);
                         Assert.Equal(Helpers.FoundFolders.Count, rows);
-                        return string.Join(" | ", Helpers.FoundFolders.GroupBy(f => f.Group).Select(g => string.Join(",", g.Select(f => Path.GetFileName(Path.GetDirectoryName(f.Path.Replace('\\', '/'))) + "/" + f.Name).OrderBy(n => n))));
+                        return string.Join(" | ", Helpers.FoundFolders.GroupBy(f => f.Group).Select(g => string.Join(",", g.Select(f => Path.GetFileName(Path.GetDirectoryName(f.FullPath.Replace('\\', '/'))) + "/" + f.Name).OrderBy(n => n))));
                     }
+                    // A folder row gives its own path, with one separator, and shows its properties.
+                    string selected = null;
+                    var result = Host.AppHost.DialogFactory.GetResultForm();
+                    result.Shown += (s, e) =>
+                    {
+                        ResultWindow.Select(result, 0);
+                        selected = result.CtlGridView1.GetSelectedPath;
+                        ResultWindow.Click(result, "mFileProperties_Click");
+                    };
                     Assert.Equal("p/dup,q/dup", Groups(true, true));
+                    Assert.Contains(selected, new[] { "p", "q" }.Select(p => root.TrimEnd('\\') + "/" + p + "/dup"));
                     Assert.Equal("p/dup,q/dup,r/dup", Groups(true, false));
                     Assert.Equal("lordalia/p,lordalia/q,lordalia/s,p/dup,q/dup,s/other | lordalia/r,r/dup", Groups(false, true).Replace(Path.GetFileName(root.TrimEnd('\\')), "lordalia"));
                 }
