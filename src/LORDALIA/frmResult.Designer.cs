@@ -2030,7 +2030,7 @@ namespace LORDALIA
       }
     }
 
-    public static void ShowPropertiesDialog(string Path)
+    public static void ShowPropertiesDialog(string Path, string verb = "properties")
     {
       if (File.Exists(Path) | Directory.Exists(Path))
       {
@@ -2039,7 +2039,7 @@ namespace LORDALIA
         info.filePath = Path;
         info.showCommand = SW_SHOW;
         info.mask = SEE_MASK_INVOKEIDLIST;
-        info.verb = "properties";
+        info.verb = verb;
         ShellExecuteEx(info);
       }
     }
@@ -2373,14 +2373,14 @@ namespace LORDALIA
     private void mOpenFile_Click(object sender, EventArgs e)
     {
       if (CtlGridView1.GetSelectedPath != "")
-        Process.Start(CtlGridView1.GetSelectedPath);
+        ShowPropertiesDialog(CtlGridView1.GetSelectedPath, "open");
     }
 
     private void mOpenFolder_Click(object sender, EventArgs e)
     {
       string path = CtlGridView1.GetSelectedPath;
       if (path != "")
-        Process.Start(path.Substring(0, path.LastIndexOf(@"\") + 1));
+        ShowPropertiesDialog(path.Substring(0, path.LastIndexOf(@"\") + 1), "open");
     }
 
     private void mFileProperties_Click(object sender, EventArgs e)
@@ -2577,6 +2577,17 @@ namespace LORDALIA
 
     private void frmResult_KeyDown(object sender, KeyEventArgs e)
     {
+      // Mono registers no menu shortcut that is set before its item has a parent, so the form
+      // clicks the enabled item whose shortcut the key is; on Windows the menus take it first.
+      foreach (var item in new[] { ActionMenu, MarkMenu, DeleteMenu }.SelectMany(m => m.Items.OfType<ToolStripMenuItem>()))
+      {
+        if (item.Enabled && item.ShortcutKeys == e.KeyData)
+        {
+          item.PerformClick();
+          e.Handled = true;
+          return;
+        }
+      }
       if (e.Alt & e.KeyCode == Keys.N)
         lnkNew_Click(null, null);
       if (e.Alt & e.KeyCode == Keys.S)

@@ -137,6 +137,44 @@ namespace LORDALIA.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void OpenFileOpenFolderAndPropertiesReachTheShell()
+        {
+            Ui.Run(() =>
+            {
+                string folder = Ui.NewFolder();
+                File.WriteAllText(folder + "a.dat", "a");
+                var form = ResultWindow.Show(ResultWindow.Row(1, "a", 1, folder: folder));
+                ResultWindow.Select(form, 0);
+                string report = Ui.NativeErrors(() =>
+                {
+                    ResultWindow.Click(form, "mOpenFile_Click");
+                    ResultWindow.Click(form, "mOpenFolder_Click");
+                    ResultWindow.Click(form, "mFileProperties_Click");
+                });
+                string path = folder.Replace('\\', '/');
+                Assert.Equal(new[] { "open " + path + "a.dat", "open " + path, "properties " + path + "a.dat" }, report.Split('\n').Where(l => l.StartsWith("ShellExecuteEx: ")).Select(l => l.Substring(16)).ToArray());
+                Assert.True(form.Visible);
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void CtrlKeysClickTheMenuItemsTheyAreShortcutsOf()
+        {
+            Ui.Run(() =>
+            {
+                var rows = new[] { ResultWindow.Row(1, "a", 10), ResultWindow.Row(1, "b", 20) };
+                var form = ResultWindow.Show(rows);
+                var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Control | Keys.A) });
+                Assert.True(rows.All(r => r.Mark));
+                keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Control | Keys.N) });
+                Assert.False(rows.Any(r => r.Mark));
+                form.Close();
+            });
+        }
     }
 
     /// <summary>Opens the result window on a list the way a finished scan does.</summary>

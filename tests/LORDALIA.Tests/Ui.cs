@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -111,6 +112,38 @@ namespace LORDALIA.Tests
                 Thread.Sleep(10);
             }
             return condition();
+        }
+
+        [DllImport("libc")]
+        private static extern int dup(int fd);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fd, int target);
+
+        [DllImport("libc")]
+        private static extern int open(string path, int flags);
+
+        [DllImport("libc")]
+        private static extern int close(int fd);
+
+        /// <summary>Runs the action with the process's native error stream (where the Win32
+        /// stand-in reports) sent to a file, and returns what was written there.</summary>
+        internal static string NativeErrors(Action action)
+        {
+            string file = Path.GetTempFileName();
+            int saved = dup(2), fd = open(file, 1);
+            dup2(fd, 2);
+            close(fd);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                dup2(saved, 2);
+                close(saved);
+            }
+            return File.ReadAllText(file);
         }
 
         /// <summary>A new empty folder, given as the program gives folders: with a trailing "\".</summary>
