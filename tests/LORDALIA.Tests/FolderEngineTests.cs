@@ -28,7 +28,7 @@ namespace LORDALIA.Tests
                         main.Engines1.chkFolderSize.Checked = size;
                         int rows = MainWindowTests.ScanRows(main, root);
                         Assert.Equal(Helpers.FoundFolders.Count, rows);
-                        return string.Join(" | ", Helpers.FoundFolders.GroupBy(f => f.Group).Select(g => string.Join(",", g.Select(f => Path.GetFileName(Path.GetDirectoryName(f.FullPath.Replace('\\', '/'))) + "/" + f.Name).OrderBy(n => n))));
+                        return string.Join(" | ", Helpers.FoundFolders.GroupBy(f => f.Group).Select(g => string.Join(",", g.Select(f => Path.GetFileName(Path.GetDirectoryName(f.FullPath)) + "/" + f.Name).OrderBy(n => n))));
                     }
                     // A folder row gives its own path, with one separator, and shows its properties.
                     string selected = null;
