@@ -50,8 +50,8 @@ namespace DataStore
             try
             {
                 using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                using (var sha = new SHA1CryptoServiceProvider())
                 {
-                    var sha = new SHA1CryptoServiceProvider();
                     hash = BitConverter.ToString(sha.ComputeHash(stream));
                 }
 
@@ -227,9 +227,9 @@ namespace DataStore
         {
             string result;
 
-            if (duration.Hours > 0)
+            if ((int)duration.TotalHours > 0)
             {
-                result = string.Format(ResourceLookup.StringTable.GetString(58174), duration.Hours, duration.Minutes, duration.Seconds);
+                result = string.Format(ResourceLookup.StringTable.GetString(58174), (int)duration.TotalHours, duration.Minutes, duration.Seconds);
             }
             else
             {
@@ -258,7 +258,7 @@ namespace DataStore
                 length = Strings.Len(name1.Trim());
             }
 
-            if (length < name2.Length)
+            if (length < Strings.Len(name2.Trim()))
             {
                 length = Strings.Len(name2.Trim());
             }

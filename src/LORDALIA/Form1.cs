@@ -26,8 +26,8 @@ public partial class Form1 : Form
     private void Scan_StatusChanged(ref string status)
     {
         lblStatus.Text = status;
-        // TotalHours is fractional and N0 rounds it, so 1 h 40 m shows as "2 h 40 m".
-        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", stopwatch.Elapsed.TotalHours, stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
+        // TotalHours is fractional, so it is cut to whole hours before N0 would round it up.
+        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", Math.Floor(stopwatch.Elapsed.TotalHours), stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
     }
 
     private void Scan_Completed()
@@ -44,8 +44,8 @@ public partial class Form1 : Form
     private void DoSizeBasedMatch()
     {
         int group = 0;
-        // Sorts by name, then stably by size, so equal names sit next to each other only when
-        // their sizes are also equal; one name split across sizes yields separate runs.
+        // Sorts by name, then stably by size, so a run of one name and one size sits together; a
+        // run ends where the name or the size changes.
         var x = vScans.foundFiles.OrderBy(f => f.FileName).ToList().OrderBy(f => f.FileSize).ToList();
 
         int i = 0;
@@ -55,9 +55,10 @@ public partial class Form1 : Form
         while (i < checked(x.Count - 1))
         {
             // Check if there's at least two equal filenames in a row
-            if (Operators.CompareString(x[i].FileName, x[checked(i + 1)].FileName, false) == 0)
+            if (Operators.CompareString(x[i].FileName, x[checked(i + 1)].FileName, false) == 0 && x[i].FileSize == x[checked(i + 1)].FileSize)
             {
                 string current_fName = x[i].FileName;
+                long current_size = x[i].FileSize;
                 // The first file of each group is not counted, so duplicateCount holds the extra
                 // copies only: a group of three adds 2.
                 bool del_parent = true;
@@ -88,7 +89,7 @@ public partial class Form1 : Form
                         break;
                     }
                 }
-                while (Operators.CompareString(current_fName, x[i].FileName, false) == 0);
+                while (Operators.CompareString(current_fName, x[i].FileName, false) == 0 && current_size == x[i].FileSize);
             }
             else
             {
@@ -127,11 +128,12 @@ public partial class Form1 : Form
         }
 
         i = 0;
-        // Runs of equal hashes are found only among neighbours, and the list is ordered by size,
-        // not hash, so equal hashes split by a different hash between them form separate groups.
+        // Runs of equal hashes are found only among neighbours, so the list is ordered by hash
+        // within each size; a file that could not be read has no hash and joins no run.
+        v = v.OrderBy(f => f.FileSize).ThenBy(f => f.Hash).ToList();
         while (i < checked(v.Count - 1))
         {
-            if (Operators.CompareString(v[i].Hash, v[checked(i + 1)].Hash, false) == 0)
+            if (v[i].Hash != null && Operators.CompareString(v[i].Hash, v[checked(i + 1)].Hash, false) == 0)
             {
                 string current_HASH = v[i].Hash;
                 bool del_parent = true;
@@ -169,7 +171,7 @@ public partial class Form1 : Form
     {
         lblStatus.Text = Conversions.ToString(e.UserState);
         TotalLabel.Text = "Tot: " + Conversions.ToString(duplicateCount);
-        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", stopwatch.Elapsed.TotalHours, stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
+        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", Math.Floor(stopwatch.Elapsed.TotalHours), stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
     }
 
     private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -185,7 +187,7 @@ public partial class Form1 : Form
         Grid1.DataGridView1.DataSource = SortableSource;
         lblStatus.Text = "Done found " + Conversions.ToString(foundDuplicates.Count);
         TotalLabel.Text = "Tot: " + Conversions.ToString(duplicateCount);
-        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", stopwatch.Elapsed.TotalHours, stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
+        lblTime.Text = string.Format("rt {0:N0} h {1:00} m {2:00} s", Math.Floor(stopwatch.Elapsed.TotalHours), stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
         FlushMemory();
     }
 

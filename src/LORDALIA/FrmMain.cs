@@ -288,9 +288,8 @@ namespace LORDALIA
         {
             CurrentStatus = status;
             PreviousStatus = string.Format(ResourceLookup.StringTable.GetString(35694), vFTracker.Folders.Count);
-            // TotalHours is fractional, so the format string decides how the hour part is shown;
-            // minutes and seconds are the 0-59 components.
-            lblTime.Text = string.Format(ResourceLookup.StringTable.GetString(35750), ScanStopwatch.Elapsed.TotalHours, ScanStopwatch.Elapsed.Minutes, ScanStopwatch.Elapsed.Seconds);
+            // TotalHours is cut to whole hours, as minutes and seconds are the 0-59 components.
+            lblTime.Text = string.Format(ResourceLookup.StringTable.GetString(35750), Math.Floor(ScanStopwatch.Elapsed.TotalHours), ScanStopwatch.Elapsed.Minutes, ScanStopwatch.Elapsed.Seconds);
         }
 
         private void StartFolderWorker()

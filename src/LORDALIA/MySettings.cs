@@ -65,24 +65,32 @@ namespace LORDALIA
                     // The gzip data is inflated into a temporary file first and then deserialized
                     // from that file.
                     string tempfile = Path.GetTempFileName();
-                    using (FileStream FileIn = File.Open(this.APPDATA, FileMode.Open))
+                    try
                     {
-                        using (FileStream FileOut = File.Create(tempfile))
+                        using (FileStream FileIn = File.Open(this.APPDATA, FileMode.Open))
                         {
-                            using (GZipStream Decompressor = new GZipStream(FileIn, CompressionMode.Decompress))
+                            using (FileStream FileOut = File.Create(tempfile))
                             {
-                                Decompressor.CopyTo(FileOut);
+                                using (GZipStream Decompressor = new GZipStream(FileIn, CompressionMode.Decompress))
+                                {
+                                    Decompressor.CopyTo(FileOut);
+                                }
                             }
                         }
-                    }
 
-                    FileStream file = new FileStream(tempfile, FileMode.Open);
-                    BinaryFormatter binary = new BinaryFormatter();
-                    // The binder allows only the types a table of strings needs. Any other type
-                    // throws into the catch below, leaving the empty table from the line above.
-                    binary.Binder = new SettingsBinder();
-                    Settings = (Hashtable)binary.Deserialize(file);
-                    file.Close();
+                        using (FileStream file = new FileStream(tempfile, FileMode.Open))
+                        {
+                            BinaryFormatter binary = new BinaryFormatter();
+                            // The binder allows only the types a table of strings needs. Any other type
+                            // throws into the catch below, leaving the empty table from the line above.
+                            binary.Binder = new SettingsBinder();
+                            Settings = (Hashtable)binary.Deserialize(file);
+                        }
+                    }
+                    finally
+                    {
+                        File.Delete(tempfile);
+                    }
 
 
                 }

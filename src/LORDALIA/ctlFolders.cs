@@ -588,8 +588,8 @@ namespace LORDALIA
             }
             try
             {
-                // DirectoryInfo throws on malformed paths. The empty catch means such input adds
-                // nothing and shows nothing.
+                // DirectoryInfo throws on malformed paths; such input adds nothing and is reported
+                // as a path that is not found.
                 var inf = new DirectoryInfo(result);
                 if (!inf.Exists)
                 {
@@ -602,6 +602,7 @@ namespace LORDALIA
             }
             catch (Exception)
             {
+                DataStore.Helpers.ShowMessage("Path not found", DataStore.Helpers.MessageIcon.msgError, "", false, "");
             }
         }
 

@@ -979,18 +979,21 @@ namespace LORDALIA
                         break;
                     }
 
+                case global::LORDALIA.ctlForm.ResizeDirection.TopLeft:
                 case global::LORDALIA.ctlForm.ResizeDirection.BottomRight:
                     {
                         this.Parent.Cursor = global::System.Windows.Forms.Cursors.SizeNWSE;
                         break;
                     }
 
+                case global::LORDALIA.ctlForm.ResizeDirection.Top:
                 case global::LORDALIA.ctlForm.ResizeDirection.Bottom:
                     {
                         this.Parent.Cursor = global::System.Windows.Forms.Cursors.SizeNS;
                         break;
                     }
 
+                case global::LORDALIA.ctlForm.ResizeDirection.TopRight:
                 case global::LORDALIA.ctlForm.ResizeDirection.BottomLeft:
                     {
                         this.Parent.Cursor = global::System.Windows.Forms.Cursors.SizeNESW;
@@ -999,7 +1002,7 @@ namespace LORDALIA
 
                 default:
                     {
-                        TableLayoutPanel1.Cursor = global::System.Windows.Forms.Cursors.Default;
+                        this.Parent.Cursor = global::System.Windows.Forms.Cursors.Default;
                         break;
                     }
             }

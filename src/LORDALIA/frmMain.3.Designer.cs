@@ -8,6 +8,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
@@ -106,9 +107,9 @@ namespace LORDALIA
 					bool flag2 = openFileDialog.ShowDialog() != DialogResult.Cancel;
 					if (flag2)
 					{
+						string tempFileName = Path.GetTempFileName();
 						try
 						{
-							string tempFileName = Path.GetTempFileName();
 							using (FileStream fileStream = File.Open(openFileDialog.FileName, FileMode.Open))
 							{
 								using (FileStream fileStream2 = File.Create(tempFileName))
@@ -119,15 +120,22 @@ namespace LORDALIA
 									}
 								}
 							}
-							FileStream fileStream3 = new FileStream(tempFileName, FileMode.Open);
-							BinaryFormatter binaryFormatter = new BinaryFormatter();
-							DataStore.Helpers.FoundFiles = (List<FilesData>)binaryFormatter.Deserialize(fileStream3);
-							fileStream3.Close();
+							using (FileStream fileStream3 = new FileStream(tempFileName, FileMode.Open))
+							{
+								BinaryFormatter binaryFormatter = new BinaryFormatter();
+								// A list may come from anyone, so only the types a result list holds are read.
+								binaryFormatter.Binder = new SavedListBinder();
+								DataStore.Helpers.FoundFiles = (List<FilesData>)binaryFormatter.Deserialize(fileStream3);
+							}
 						}
 						catch (Exception)
 						{
 							DataStore.Helpers.ShowMessage(ResourceLookup.StringTable.GetString(31696) + openFileDialog.FileName, DataStore.Helpers.MessageIcon.Information, "", false, "");
 							return;
+						}
+						finally
+						{
+							File.Delete(tempFileName);
 						}
 						try
 						{
@@ -246,6 +254,18 @@ namespace LORDALIA
 				this.chkSameSize2.Visible = this.Opt2.Checked;
 				this.chkSameDt2.Visible = this.Opt2.Checked;
 				this.tbl_slayout.ResumeLayout();
+			}
+		}
+
+		private sealed class SavedListBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				foreach (Type type in new[] { typeof(List<FilesData>), typeof(FilesData[]), typeof(FilesData), typeof(FilesData.eRowState) })
+				{
+					if (typeName == type.FullName) return type;
+				}
+				throw new SerializationException("Unexpected type in saved list: " + typeName);
 			}
 		}
 	}

@@ -143,7 +143,7 @@ namespace LORDALIA
         {
             lblStatus.Text = CurrentStatus;
             lblStats.Text = PreviousStatus;
-            lblTime.Text = string.Format(ResourceLookup.StringTable.GetString(35750), ScanStopwatch.Elapsed.TotalHours, ScanStopwatch.Elapsed.Minutes, ScanStopwatch.Elapsed.Seconds);
+            lblTime.Text = string.Format(ResourceLookup.StringTable.GetString(35750), Math.Floor(ScanStopwatch.Elapsed.TotalHours), ScanStopwatch.Elapsed.Minutes, ScanStopwatch.Elapsed.Seconds);
         }
 
         private void BtnScan1_Click(object sender, EventArgs e)

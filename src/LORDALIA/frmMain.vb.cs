@@ -134,8 +134,9 @@ namespace LORDALIA
                         CurrentStatus = ResourceLookup.StringTable.GetString(39188) + Conversions.ToString(q) + ResourceLookup.StringTable.GetString(39250) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.GetString(39256) + string.Format(ResourceLookup.StringTable.GetString(39264), q / (double)vScans.resultCount * 100);
                     }
                     // Each size group is split again by hash, and only hashes shared by two or
-                    // more files count. The numbering in x carries on across all size groups.
-                    var result2 = r.Group.GroupBy(x2 => x2.Hash, (location, item) => new {Group = item}).Where(y => y.Group.Count() > 1);
+                    // more files count. The numbering in x carries on across all size groups. A
+                    // file that could not be read has the error value and is left out.
+                    var result2 = r.Group.Where(x2 => x2.Hash != ResourceLookup.StringTable.GetString(57938)).GroupBy(x2 => x2.Hash, (location, item) => new {Group = item}).Where(y => y.Group.Count() > 1);
 
                     foreach (var r2 in result2) {
                         x += 1;
@@ -191,7 +192,9 @@ namespace LORDALIA
 					// recomputed and the entry overwritten.
 					if (Operators.CompareString(e, arr[1], false) != 0 | Operators.CompareString(t, arr[2], false) != 0) {
 						y = DataStore.Helpers.ComputeFileHash(d);
-						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
+						// A file that could not be read is not cached, so it is read again next time.
+						if (y != ResourceLookup.StringTable.GetString(57938))
+							UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
 						IsInitialized = true;
 					} else {
 						// The size and date still match, so the stored hash is reused without
@@ -202,7 +205,8 @@ namespace LORDALIA
 					// No usable cache entry exists, so the file is hashed and a new entry is
 					// stored under its full path.
 					y = DataStore.Helpers.ComputeFileHash(d);
-					UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
+					if (y != ResourceLookup.StringTable.GetString(57938))
+						UserSettings.SetSetting(d, y + ResourceLookup.StringTable.GetString(39432) + e + ResourceLookup.StringTable.GetString(39432) + t);
 					IsInitialized = true;
 				}
 
@@ -248,7 +252,9 @@ namespace LORDALIA
                         q += 1;
                         CurrentStatus = ResourceLookup.StringTable.GetString(39490) + Conversions.ToString(q) + ResourceLookup.StringTable.GetString(39552) + Conversions.ToString(vScans.resultCount) + ResourceLookup.StringTable.GetString(39558) + string.Format(ResourceLookup.StringTable.GetString(39566), q / (double)vScans.resultCount * 100);
                     }
-                    var result2 = r.Group.GroupBy(x2 => x2.Hash, (location, item) => new {Group = item}).Where(y => y.Group.Count() > 1);
+                    // A file that could not be read has the empty hash and is left out, so that
+                    // unreadable files are not taken for copies of each other.
+                    var result2 = r.Group.Where(x2 => x2.Hash != "").GroupBy(x2 => x2.Hash, (location, item) => new {Group = item}).Where(y => y.Group.Count() > 1);
 
                     foreach (var r2 in result2) {
                         x += 1;
@@ -289,10 +295,11 @@ namespace LORDALIA
 					byte[] keyBytes = new UnicodeEncoding().GetBytes(ResourceLookup.StringTable.GetString(39716));
 					// The same fixed key is used for every file, so equal contents always give
 					// equal hashes within and across runs.
-					HMACSHA1 y = new HMACSHA1(keyBytes, true);
-					// BitConverter produces hyphen-separated hex pairs, and the separator is
-					// stripped below.
-					e = BitConverter.ToString(y.ComputeHash(x));
+					using (HMACSHA1 y = new HMACSHA1(keyBytes, true)) {
+						// BitConverter produces hyphen-separated hex pairs, and the separator is
+						// stripped below.
+						e = BitConverter.ToString(y.ComputeHash(x));
+					}
 				} finally {
 					if (x != null)
 						x.Dispose();

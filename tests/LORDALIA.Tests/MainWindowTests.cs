@@ -57,15 +57,22 @@ namespace LORDALIA.Tests
         private static string DuplicateTree()
         {
             string root = Ui.NewFolder();
-            var time = new DateTime(2022, 5, 1);
             foreach (var (name, content) in new[] { ("x1.dat", "same content"), (@"d1\x2.dat", "same content"), (@"d1\n.txt", "first text!!"), (@"d2\n.txt", "second text!"), ("u.bin", "unique") })
             {
                 string path = root + name;
                 Directory.CreateDirectory(Path.GetDirectoryName(path.Replace('\\', '/')));
-                File.WriteAllText(path, content);
-                File.SetLastWriteTime(path, time);
+                WriteDated(path, content);
             }
             return root;
+        }
+
+        private static readonly DateTime FileTime = new DateTime(2022, 5, 1);
+
+        /// <summary>Writes the file and gives it the date the other test files have.</summary>
+        private static void WriteDated(string path, string content)
+        {
+            File.WriteAllText(path, content);
+            File.SetLastWriteTime(path, FileTime);
         }
 
         private static string Groups()
@@ -164,11 +171,8 @@ namespace LORDALIA.Tests
             Ui.Run(() =>
             {
                 string root = Ui.NewFolder();
-                var time = new DateTime(2022, 5, 1);
-                File.WriteAllText(root + "a.dat", "aaaa");
-                File.WriteAllText(root + "b.dat", "bbbb");
-                File.SetLastWriteTime(root + "a.dat", time);
-                File.SetLastWriteTime(root + "b.dat", time);
+                WriteDated(root + "a.dat", "aaaa");
+                WriteDated(root + "b.dat", "bbbb");
                 var main = OpenMain();
                 try
                 {
@@ -176,11 +180,43 @@ namespace LORDALIA.Tests
                     main.Engines1.chkCache1.Checked = true;
                     Scan(main, root);
                     Assert.Equal("", Groups());
-                    File.WriteAllText(root + "b.dat", "aaaa");
-                    File.SetLastWriteTime(root + "b.dat", time);
+                    WriteDated(root + "b.dat", "aaaa");
                     Scan(main, root);
                     Assert.Equal("", Groups());
-                    File.SetLastWriteTime(root + "b.dat", time.AddDays(1));
+                    File.SetLastWriteTime(root + "b.dat", FileTime.AddDays(1));
+                    Scan(main, root);
+                    Assert.Equal("1:a.dat,b.dat", Groups());
+                }
+                finally
+                {
+                    CloseMain(main);
+                }
+            });
+        }
+
+        [Fact]
+        public void UnreadableFilesAreNoCopiesAndAreNotCached()
+        {
+            Ui.Run(() =>
+            {
+                string root = Ui.NewFolder();
+                WriteDated(root + "a.dat", "aaaa");
+                WriteDated(root + "b.dat", "bbbb");
+                var main = OpenMain();
+                try
+                {
+                    using (File.Open(root + "a.dat", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    using (File.Open(root + "b.dat", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    {
+                        main.Opt1.Checked = true;
+                        Scan(main, root);
+                        Assert.Equal("", Groups());
+                        main.Engines1.ExactMatchOption.Checked = true;
+                        main.Engines1.chkCache1.Checked = true;
+                        Scan(main, root);
+                        Assert.Equal("", Groups());
+                    }
+                    WriteDated(root + "b.dat", "aaaa");
                     Scan(main, root);
                     Assert.Equal("1:a.dat,b.dat", Groups());
                 }
