@@ -23,6 +23,7 @@ namespace LORDALIA
 		private UpdateMarkItemsEventHandler UpdateMarkEvent;
 		private System.Windows.Forms.Timer _t;
 		private int lastPreviewId;
+		private Font strikeoutFont;
 		
 		public Grid()
 		{
@@ -272,7 +273,8 @@ namespace LORDALIA
 			}
 			if (Operators.ConditionalCompareObjectEqual(DataGridViewRow1.Cells["RowState"].Value, 2, false))
 			{
-				DataGridViewRow1.DefaultCellStyle.Font = new Font(DataGridView1.Font, FontStyle.Strikeout);
+				// One struck-out font serves every deleted row, however often the rows are painted.
+				DataGridViewRow1.DefaultCellStyle.Font = strikeoutFont ??= new Font(DataGridView1.Font, FontStyle.Strikeout);
 				DataGridViewRow1.DefaultCellStyle.ForeColor = Color.Red;
 			}
 		}

@@ -529,13 +529,13 @@ public class frmExport : Form
                 @checked = opt1.Checked;
                 if (@checked)
                 {
-                    ExportHTML(saveFileDialog.FileName);
+                    ExportDelimited(saveFileDialog.FileName);
                 }
 
                 @checked = opt2.Checked;
                 if (@checked)
                 {
-                    ExportTaggedFile(saveFileDialog.FileName);
+                    ExportHTML(saveFileDialog.FileName);
                 }
 
                 @checked = opt3.Checked;
@@ -543,10 +543,10 @@ public class frmExport : Form
                 {
                     ExportDelimited(saveFileDialog.FileName);
                 }
-            }
 
-            DialogResult = DialogResult.OK;
-            Close();
+                DialogResult = DialogResult.OK;
+                Close();
+            }
         }
         finally
         {
@@ -654,6 +654,7 @@ public class frmExport : Form
         {
             streamWriter.WriteLine("<html>");
             streamWriter.WriteLine("<body bgcolor=\"#FFFFFF\" link=\"#0000FF\" vlink=\"#800080\" alink=\"#FF0000\">");
+            streamWriter.WriteLine("<table>");
             DataGridView dataGridView = Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.DataGridView1;
             int num = 0;
             int num2 = dataGridView.Rows.Count - 1;
@@ -701,12 +702,9 @@ public class frmExport : Form
                         string text = Conversions.ToString(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(
-                                        Operators.ConcatenateObject(
-                                            "<td class=\"c" + dataGridView.Columns[j].HeaderText
-                                                .Replace("SecDB Notional (SecDB)", "") + " style=\"background-color:",
-                                            dataGridView[j, i].Value), ";color:"),
-                                    dataGridView.Columns[j].HeaderText.Replace(" (SecDB)", "")), ";\">"));
+                                    "<td class=\"c" + dataGridView.Columns[j].HeaderText
+                                        .Replace("SecDB Notional (SecDB)", "") + "\">",
+                                    dataGridView[j, i].Value), "</td>"));
                         streamWriter.WriteLine(text);
                     }
 
@@ -718,6 +716,8 @@ public class frmExport : Form
 
             dataGridView = null;
             streamWriter.WriteLine("</table>");
+            streamWriter.WriteLine("</body>");
+            streamWriter.WriteLine("</html>");
         }
         finally
         {
@@ -863,8 +863,8 @@ public class frmExport : Form
                             else
                             {
                                 streamWriter.WriteLine(Operators.ConcatenateObject(
-                                                           Operators.ConcatenateObject("", dataGridView[k, j].Value),
-                                                           ""));
+                                                           Operators.ConcatenateObject("<td >", dataGridView[k, j].Value),
+                                                           "</td>"));
                             }
                         }
                     }
@@ -911,7 +911,7 @@ public class frmExport : Form
                 i++;
             }
 
-            text = text.Substring(0, text.Length - 1);
+            text = text.Substring(0, text.Length - txt_sep.Text.Length);
             streamWriter.WriteLine(text);
             int num3 = 0;
             int num4 = dataGridView.RowCount - 1;
@@ -948,16 +948,24 @@ public class frmExport : Form
                     bool visible2 = dataGridView.Columns[k].Visible;
                     if (visible2)
                     {
+                        // A value holding the separator, a quote or a line break is quoted, so it
+                        // stays one column of one row.
+                        string value = Conversions.ToString(dataGridView[k, j].Value) ?? "";
+                        if ((txt_sep.Text.Length > 0 && value.Contains(txt_sep.Text)) || value.Contains("\"") || value.Contains("\n"))
+                        {
+                            value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                        }
+
                         text = Conversions.ToString(Operators.ConcatenateObject(
                                                         Operators.ConcatenateObject(
-                                                            Operators.ConcatenateObject(text, dataGridView[k, j].Value),
+                                                            Operators.ConcatenateObject(text, value),
                                                             txt_sep.Text), ""));
                     }
 
                     k++;
                 }
 
-                text = text.Substring(0, text.Length - 1);
+                text = text.Substring(0, text.Length - txt_sep.Text.Length);
                 streamWriter.WriteLine(text);
             }
 

@@ -466,7 +466,7 @@ namespace LORDALIA
                 // The Tag is updated on every keystroke so the text survives a switch to the other
                 // option.
                 Opt1.Tag = txt_Fix.Text;
-                lbl_Sample.Text = txt_Fix.Text + ".jpg";
+                lbl_Sample.Text = txt_Fix.Text + "MyImage.jpg";
             }
             else
             {
@@ -528,8 +528,8 @@ namespace LORDALIA
                 // e.Error. Files renamed before it keep their new names and row updates.
                 Microsoft.VisualBasic.FileSystem.Rename(oldPath, newPath);
 
-                // FullPath receives only the new name, not Path plus the name.
-                Interaction.CallByName(row, "FullPath", CallType.Set, newName);
+                // FullPath receives the new path: Path plus the new name.
+                Interaction.CallByName(row, "FullPath", CallType.Set, newPath);
                 // Marking the row Deleted and unmarking it keeps it out of later selections and
                 // shows the change after the grid refresh.
                 Interaction.CallByName(row, "RowState", CallType.Set, FilesData.eRowState.Deleted);
@@ -544,6 +544,12 @@ namespace LORDALIA
 
             // Runs on the UI thread, so the main grid can be refreshed directly.
             Host.AppHost.DialogFactory.GetResultForm().CtlGridView1.RefreshMe();
+
+            // A rename that failed ended the loop; the files from it on keep their names.
+            if (e.Error != null)
+            {
+                Helpers.ShowMessage(e.Error.Message, Helpers.MessageIcon.msgError, "", false, "");
+            }
 
             // On cancel the dialog stays open with a Close button. Otherwise it closes on its own.
             if (cancelRequested)

@@ -2081,35 +2081,51 @@ namespace LORDALIA
           return;
         this.Enabled = false;
         string TempPath = Path.GetTempFileName();
-        if (File.Exists(sfile.FileName))
+        try
         {
-          File.Delete(sfile.FileName);
-        }
-
-        Helpers.FoundFiles.Add(new FilesData()
-        {
-          FileName = Helpers.EncryptText(CtlForm1.Title + "~" + lblStatus.Text + "~" + lblTime.Text + "~" + Conversions.ToString((int)Helpers.CurrentMode))
-        });
-        using (FileStream writeStream = new FileStream(TempPath, FileMode.Create))
-        {
-          var binaryFormatter = new BinaryFormatter();
-          binaryFormatter.Serialize(writeStream, Helpers.FoundFiles);
-        }
-
-        Helpers.FoundFiles.RemoveAt(Helpers.FoundFiles.Count - 1);
-        using (FileStream readStream = new FileStream(TempPath, FileMode.Open))
-        {
-          using (FileStream writeStream = File.Create(sfile.FileName))
+          if (File.Exists(sfile.FileName))
           {
-            using (var zLibStream = new GZipStream(writeStream, CompressionMode.Compress))
+            File.Delete(sfile.FileName);
+          }
+
+          Helpers.FoundFiles.Add(new FilesData()
+          {
+            FileName = Helpers.EncryptText(CtlForm1.Title + "~" + lblStatus.Text + "~" + lblTime.Text + "~" + Conversions.ToString((int)Helpers.CurrentMode))
+          });
+          try
+          {
+            using (FileStream writeStream = new FileStream(TempPath, FileMode.Create))
             {
-              readStream.CopyTo(zLibStream);
+              var binaryFormatter = new BinaryFormatter();
+              binaryFormatter.Serialize(writeStream, Helpers.FoundFiles);
+            }
+          }
+          finally
+          {
+            Helpers.FoundFiles.RemoveAt(Helpers.FoundFiles.Count - 1);
+          }
+
+          using (FileStream readStream = new FileStream(TempPath, FileMode.Open))
+          {
+            using (FileStream writeStream = File.Create(sfile.FileName))
+            {
+              using (var zLibStream = new GZipStream(writeStream, CompressionMode.Compress))
+              {
+                readStream.CopyTo(zLibStream);
+              }
             }
           }
         }
-
-        File.Delete(TempPath);
-        this.Enabled = true;
+        catch (Exception ex)
+        {
+          // A list that cannot be written is reported, and the results stay open.
+          Helpers.ShowMessage(ex.Message, Helpers.MessageIcon.msgError, "", false, "");
+        }
+        finally
+        {
+          File.Delete(TempPath);
+          this.Enabled = true;
+        }
       }
       finally
       {
@@ -2139,6 +2155,7 @@ namespace LORDALIA
 
     private void CtlGridView1_UpdatePreview(int groupId)
     {
+      previewGroup = groupId;
       ImageList1.Images.Clear();
       lst_preview.Items.Clear();
       if (groupId == 0)
@@ -2150,13 +2167,16 @@ namespace LORDALIA
                   where x.Group == groupId && x.RowState != FilesData.eRowState.Deleted
                   select x;
       var th = new System.Threading.Thread(LoadPreviewImages);
-      th.Start(query);
+      th.Start(query.ToList());
     }
 
     private void LoadPreviewImages(object value)
     {
       foreach (FilesData x in (IEnumerable)value)
       {
+        // Another group has been selected since, so this group's pictures are no longer shown.
+        if (x.Group != previewGroup)
+          break;
         switch (Strings.LCase(x.Ext))
         {
           case ".jpg":
@@ -2233,6 +2253,7 @@ namespace LORDALIA
             g.DrawImage(img, x, y, img.Width, img.Height);
           }
 
+          g.Dispose();
           return bmp;
         }
       }
@@ -2245,7 +2266,10 @@ namespace LORDALIA
         Image bmp = new Bitmap(intWidth, intHeight);
         var g = Graphics.FromImage(bmp);
         g.Clear(Color.White);
-        g.DrawString("No Image Found", new Font("Tahoma", 8.0f), Brushes.Red, rct, drawFormat);
+        using (var font = new Font("Tahoma", 8.0f))
+          g.DrawString("No Image Found", font, Brushes.Red, rct, drawFormat);
+        g.Dispose();
+        drawFormat.Dispose();
         return bmp;
       }
     }
@@ -2343,6 +2367,7 @@ namespace LORDALIA
           f.ShowDialog(this);
           if (Operators.CompareString(f.returnVal, "Do all", false) == 0)
           {
+            f.Dispose();
             break;
           }
           else
@@ -2674,5 +2699,8 @@ namespace LORDALIA
     }
 
     public delegate void dAddPicture(string Path, string FileName);
+
+    /// <summary>The group the preview shows, set on the window thread and read by the loading thread.</summary>
+    private volatile int previewGroup;
   }
 }

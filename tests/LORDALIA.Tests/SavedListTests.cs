@@ -51,6 +51,25 @@ namespace LORDALIA.Tests
         }
 
         [Fact]
+        public void SaveThatFailsIsReportedAndGivesTheWindowBack()
+        {
+            Ui.Run(() =>
+            {
+                // No file can be made in /proc, not even by root.
+                Helpers.FoundFiles = new List<FilesData> { new FilesData { FileName = "a", Group = 1 }, new FilesData { FileName = "b", Group = 1 } };
+                var result = Host.AppHost.DialogFactory.GetResultForm();
+                Func<int> temps = () => Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length;
+                int before = temps();
+                var dialogs = Ui.Answering(DialogResult.OK, () => typeof(frmResult).GetMethod("lnkSave_Click", Private).Invoke(result, new object[] { null, EventArgs.Empty }), "/proc/list.dfr");
+                Assert.IsType<frmMsg>(dialogs.Last());
+                Assert.True(result.Enabled);
+                Assert.Equal(2, Helpers.FoundFiles.Count);
+                Assert.Equal(before, temps());
+                result.Close();
+            });
+        }
+
+        [Fact]
         public void OpeningASavedListIsRefusedInTheFreeEdition()
         {
             Ui.Run(() =>

@@ -11,7 +11,7 @@ namespace LORDALIA.Be.Meltevia.Framework.Collections.Generic
     /// </summary>
     public class PropertyComparer<T> : IComparer<T>
     {
-        private readonly IComparer _comparer;
+        private IComparer _comparer;
         private PropertyDescriptor _propertyDescriptor;
         private int _reverse;
 
@@ -22,11 +22,7 @@ namespace LORDALIA.Be.Meltevia.Framework.Collections.Generic
         /// <param name="direction">The direction.</param>
         public PropertyComparer(PropertyDescriptor property, ListSortDirection direction)
         {
-            _propertyDescriptor = property;
-            // The property type is known only at run time, so Comparer<T>.Default is fetched
-            // through reflection for that type.
-            Type comparerForPropertyType = typeof(Comparer<>).MakeGenericType(property.PropertyType);
-            _comparer = (IComparer)comparerForPropertyType.InvokeMember("Default", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, null, null);
+            SetPropertyDescriptor(property);
             SetListSortDirection(direction);
         }
 
@@ -50,6 +46,10 @@ namespace LORDALIA.Be.Meltevia.Framework.Collections.Generic
         private void SetPropertyDescriptor(PropertyDescriptor descriptor)
         {
             _propertyDescriptor = descriptor;
+            // The property type is known only at run time, so Comparer<T>.Default is fetched
+            // through reflection for that type.
+            Type comparerForPropertyType = typeof(Comparer<>).MakeGenericType(descriptor.PropertyType);
+            _comparer = (IComparer)comparerForPropertyType.InvokeMember("Default", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, null, null);
         }
 
 
